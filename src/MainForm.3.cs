@@ -1102,6 +1102,7 @@ namespace view_brimeFen
             // The last run is added after the loop, and fCnt then holds the total number of files.
             fCnt += cnt;
             LG_DatNo_List_dgv.Rows.Add(new Object[] { preNo, cnt.ToString() });
+            LG_DatNo_List_dgv.CurrentCell = LG_DatNo_List_dgv[0, 0];
             s_WorkTemp.Clear();
 
             LG_FileMax_lbl.Text = fCnt.ToString();

@@ -23,5 +23,50 @@ namespace view_brimeFen.Tests
             Assert.Equal(3, Ctl<TabControl>(form, "tabControl1").TabCount);
             form.Close();
         }
+
+        [Fact]
+        public void LoadSet_ReadsEveryRowOfTheRun()
+        {
+            string dir = NewFolder();
+            WriteLog(dir, "20260205_093000_CH01_SC_", 0, 1, 0, 5, 6, 7);
+            WriteLog(dir, "20260205_093000_CH01_SC_", 1, 1, 3, 8, 9);
+            MainForm form = NewForm();
+
+            LoadSet(form, dir);
+
+            Assert.Equal(5, (int)Get(PsDat(form), "g_MsLog_Max"));
+            Assert.Equal(1, Ctl<TabControl>(form, "tabControl1").SelectedIndex);
+            form.Close();
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void Graph_DrawsTheVoltageTraceInsideItsViewOnly()
+        {
+            string dir = NewFolder();
+            WriteLog(dir, "20260205_093000_CH01_MC_", 0, 1, 0, 5, 6, 7, 6, 5, 8, 2, 5);
+            MainForm form = NewForm();
+            LoadSet(form, dir);
+
+            Call(form, "Gr_Drow_WaveData");
+
+            Bitmap bmp = (Bitmap)Ctl<PictureBox>(form, "LG_Graph_pbx").Image;
+            object[] box = { 0.0, 0.0, 0.0, 0.0 };
+            Call(((Array)Get(form, "s_Gr_Vport")).GetValue(1), "Get_AreaPos", box);
+            int inside = 0, outside = 0;
+            for (int y = 0; y < bmp.Height; y++)
+            {
+                for (int x = 0; x < bmp.Width; x++)
+                {
+                    if (bmp.GetPixel(x, y).ToArgb() != Color.Red.ToArgb()) continue;
+                    bool inBox = (double)box[0] <= x && x <= (double)box[2] && (double)box[1] <= y && y <= (double)box[3];
+                    if (inBox) inside++; else outside++;
+                }
+            }
+            Assert.True(100 < inside, "red pixels inside: " + inside);
+            Assert.Equal(0, outside);
+            form.Close();
+            Directory.Delete(dir, true);
+        }
     }
 }
