@@ -201,10 +201,10 @@ namespace view_brimeFen
             while (0 < nc--)
             {
                 string[] data = new string[10];
-                // Each grid row takes ten string fields from memory at position st.
+                // Each grid row takes eight string fields from memory at position st, one a column.
                 s_PsDat.Get_Mem2CsvDgv(st, data);
                 object[] row = { data[0], data[1], data[2], data[3], data[4],
-                                 data[5], data[6], data[7], data[8], data[9] };
+                                 data[5], data[6], data[7] };
                 DataGridViewRow dr = new DataGridViewRow();
                 dr.CreateCells(EX_CsvData_dgv);
                 dr.SetValues(row);

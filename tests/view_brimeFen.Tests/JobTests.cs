@@ -68,5 +68,24 @@ namespace view_brimeFen.Tests
             form.Close();
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void DataTable_OutputTabShowsTheSamplesOfTheViewRange()
+        {
+            string dir = NewFolder();
+            WriteLog(dir, "20260205_093000_CH01_SC_", 0, 10, 3600, 5, 6, 7);
+            MainForm form = NewForm();
+            LoadSet(form, dir);
+            Call(form, "Gr_Drow_WaveData");
+
+            Ctl<TabControl>(form, "tabControl1").SelectedIndex = 2;
+
+            DataGridViewRow row = Ctl<DataGridView>(form, "EX_CsvData_dgv").Rows[0];
+            Assert.Equal(new object[] { "0", "1:00:00", "1", "1", "5.000", "0.500", "0x0118", "" },
+                new object[] { row.Cells[0].Value, row.Cells[1].Value, row.Cells[2].Value, row.Cells[3].Value,
+                    row.Cells[4].Value, row.Cells[5].Value, row.Cells[6].Value, row.Cells[7].Value });
+            form.Close();
+            Directory.Delete(dir, true);
+        }
     }
 }
