@@ -173,6 +173,8 @@ namespace view_brimeFen
 
             switch (no)
             {
+                case CSV_HEADER_FILE:   // 読込セットのファイル名共通部
+                    break;
                 case CSV_HEADER_TOP:
                     ret = Csv_Header_L01(str);
                     break;
@@ -195,8 +197,8 @@ namespace view_brimeFen
                     return true;
             }
 
-            // Only header lines 1 to 6 are stored here; lines 7 and 8 are filled by
-            // Csv_Header_Title, and any other number returns before this point.
+            // The set's file head (0) and header lines 1 to 6 are stored here; lines 7 and 8 are
+            // filled by Csv_Header_Title, and any other number returns before this point.
             g_CsvInfo_Header[no] = str;
 
             return ret;

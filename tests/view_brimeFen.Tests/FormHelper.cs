@@ -105,12 +105,12 @@ namespace view_brimeFen.Tests
             return fname;
         }
 
-        // Points folder box 1 at dir, chooses it with the CH-folder check off and picks "．".
-        public static void ChooseFolder(MainForm form, string dir)
+        // Points folder box no at dir, chooses it with the CH-folder check off and picks "．".
+        public static void ChooseFolder(MainForm form, string dir, int no = 1)
         {
             Ctl<CheckBox>(form, "DF_ChFolder_chk").Checked = false;
-            Ctl<TextBox>(form, "DF_Folder_1_txt").Text = dir;
-            Call(form, "DF_Folder_rd_Click", Ctl<RadioButton>(form, "DF_Folder_1_rd"), EventArgs.Empty);
+            Ctl<TextBox>(form, "DF_Folder_" + no + "_txt").Text = dir;
+            Call(form, "DF_Folder_rd_Click", Ctl<RadioButton>(form, "DF_Folder_" + no + "_rd"), EventArgs.Empty);
             Ctl<ListBox>(form, "DF_DatFolder_lst").SelectedIndex = 0;
         }
 

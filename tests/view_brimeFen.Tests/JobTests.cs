@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static view_brimeFen.Tests.FormHelper;
@@ -86,6 +87,35 @@ namespace view_brimeFen.Tests
                     row.Cells[4].Value, row.Cells[5].Value, row.Cells[6].Value, row.Cells[7].Value });
             form.Close();
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void Split_WritesFilesNamedForTheSetWithEveryNthRow()
+        {
+            string dir = NewFolder(), outDir = NewFolder();
+            WriteLog(dir, "20260205_093000_CH01_SC_", 0, 1, 0, 5, 6, 7);
+            WriteLog(dir, "20260205_093000_CH01_SC_", 1, 1, 3, 8, 9);
+            MainForm form = NewForm();
+            LoadSet(form, dir);
+            Ctl<TabControl>(form, "tabControl1").SelectedIndex = 2;
+            Ctl<ComboBox>(form, "EX_DatOut_Fd_cmb").Text = outDir;
+            Ctl<NumericUpDown>(form, "EX_File_IntV_nud").Value = 2;
+
+            // What EX_File_Out_bt_Click does once its question is answered yes.
+            Call(form, "EX_File_LoadStatus_Bar", true, 1);
+            Assert.Equal(1, Call(form, "EX_File_Out_Manage", 0, 0, 0, 1));
+
+            string[] lines = File.ReadAllLines(Path.Combine(outDir, "20260205_093000_CH01_SC_000.csv"));
+            Assert.Equal("ファイル日時,20260205_093000,連番,0", lines[1]);
+            Assert.Equal("開始日時,20260205_093000,保存間隔[s],2", lines[5]);
+            Assert.Equal(new[] { "0", "2", "4" }, lines.Skip(8).Select(l => l.Split(',')[0]).ToArray());
+
+            // The data-selection tab reads the new set back.
+            ChooseFolder(form, outDir, 2);
+            Assert.Equal("1", Ctl<DataGridView>(form, "DF_CsvFiles_dgv")[1, 0].Value);
+            form.Close();
+            Directory.Delete(dir, true);
+            Directory.Delete(outDir, true);
         }
     }
 }
