@@ -117,5 +117,15 @@ namespace view_brimeFen.Tests
             Directory.Delete(dir, true);
             Directory.Delete(outDir, true);
         }
+
+        [Fact]
+        public void Manual_ThePdfTheButtonOpensStandsBesideTheExe()
+        {
+            MainForm form = NewForm();
+            string[] pdf = Directory.GetFiles((string)Get(form, "s_SysFolder"), "*-view_brimeFen_V*.pdf");
+            Assert.Single(pdf);
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf[0]));
+            form.Close();
+        }
     }
 }
