@@ -636,10 +636,10 @@ namespace view_brimeFen
                 // loaded row; 0.000001 is added before truncation so a value like 59.9999999
                 // becomes 60, not 59.
                 TimeSpan span = (new DateTime(Dtm.Year, Dtm.Month, Dtm.Day, h, m, s) - Tm);// 誤差なしで切捨て
-                long     Sec  = (long)(span.TotalSeconds + 0.000001);
-                // The offset is clamped to 0 and the selector maximum so the assignment to Value
-                // cannot throw. This is done in seconds, while the other branch divides by
-                // s_Gr_DatCoff first.
+                long     Sec  = (long)(span.TotalSeconds + 0.000001) / s_Gr_DatCoff;
+                // The offset is turned into a row index by dividing by seconds per row, as in the
+                // other branch, then clamped to 0 and the selector maximum so the assignment to
+                // Value cannot throw.
                 if (EX_Load_St_nud.Maximum < Sec)
                 {
                     Sec = (long)EX_Load_St_nud.Maximum;
