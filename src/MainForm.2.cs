@@ -242,6 +242,7 @@ namespace view_brimeFen
                 if(LG_Hscl_New_rd.Checked){  f.WriteLine("LGTN" + "\t" + "0" + "\t" + "1"); }
                 if(LG_Hscl_Sel_rd.Checked){  f.WriteLine("LGTS" + "\t" + "0" + "\t" + "1"); }
                 f.WriteLine("LGDN" + "\t" + "0" + "\t" + LG_Hscl_New_txt.Text);
+                f.WriteLine("LGDS" + "\t" + "0" + "\t" + LG_Hscl_Sel_txt.Text);
                 if(LG_Hscl_Unit_S_rd.Checked){  f.WriteLine("LGUS" + "\t" + "0" + "\t" + "1"); }
                 if(LG_Hscl_Unit_H_rd.Checked){  f.WriteLine("LGUH" + "\t" + "0" + "\t" + "1"); }
                 if(LG_Hscl_Unit_D_rd.Checked){  f.WriteLine("LGUD" + "\t" + "0" + "\t" + "1"); }
@@ -711,12 +712,11 @@ namespace view_brimeFen
             string      kwrd    = DF_DatKeyWord_txt.Text;
             try
             {
-                // Cutting off the base path's length leaves each subfolder name relative to the
-                // selected folder.
-                int     gr  = fname.Length;
+                // Each subfolder is listed by its own name, relative to the selected folder
+                // (Mono puts a '/' after the trailing backslash of fname).
                 foreach (string flist in Directory.GetDirectories(fname))
                 {
-                    string      folder  = flist.Substring(gr);
+                    string      folder  = Path.GetFileName(flist);
                     // With the checkbox on, folders whose names begin with "CH-" are left out.
                     if(enb && folder.IndexOf("CH-") == 0){ continue; }
                     if(0 < kwrd.Length && folder.IndexOf(kwrd) < 0) { continue; }
