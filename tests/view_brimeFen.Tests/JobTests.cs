@@ -36,6 +36,7 @@ namespace view_brimeFen.Tests
             LoadSet(form, dir);
 
             Assert.Equal(5, (int)Get(PsDat(form), "g_MsLog_Max"));
+            Assert.Equal(1m, Ctl<NumericUpDown>(form, "LG_StartFile_nud").Maximum);
             Assert.Equal(1, Ctl<TabControl>(form, "tabControl1").SelectedIndex);
             form.Close();
             Directory.Delete(dir, true);
