@@ -98,14 +98,18 @@ namespace view_brimeFen
         // データ → pixel、枠内に収める
         private int Get_Dat2Xpix(double x)
         {
-            double px = Conv_Linear(x, s_DatXs, s_DatXe, s_PosXs, s_PosXe);
-            return (int)Math.Round(Math.Min(Math.Max(px, Math.Min(s_PosXs, s_PosXe)), Math.Max(s_PosXs, s_PosXe)));
+            return Get_Dat2Pix(x, s_DatXs, s_DatXe, s_PosXs, s_PosXe);
         }
 
         private int Get_Dat2Ypix(double y)
         {
-            double py = Conv_Linear(y, s_DatYs, s_DatYe, s_PosYs, s_PosYe);
-            return (int)Math.Round(Math.Min(Math.Max(py, Math.Min(s_PosYs, s_PosYe)), Math.Max(s_PosYs, s_PosYe)));
+            return Get_Dat2Pix(y, s_DatYs, s_DatYe, s_PosYs, s_PosYe);
+        }
+
+        private int Get_Dat2Pix(double v, double ds, double de, double ps, double pe)
+        {
+            double p = Conv_Linear(v, ds, de, ps, pe);
+            return (int)Math.Round(Math.Min(Math.Max(p, Math.Min(ps, pe)), Math.Max(ps, pe)));
         }
 
         // v を (s1,e1) から (s2,e2) へ線形変換、幅0は開始値
