@@ -246,9 +246,9 @@ namespace view_brimeFen {
                     // A selection that starts past the end of the data is dropped.
                     if (s_Gr_ViewCnt <= s_Gr_StPos) { s_Gr_StPos = s_Gr_EnPos = 0; }
                     if (s_Gr_StPos < s_Gr_EnPos) {
-                        // If the selection starts before the oldest surviving second, both ends
+                        // If the selection starts before the oldest surviving record, both ends
                         // are shifted right by the shortfall, which keeps the selection's width.
-                        int hsd = s_Gr_StPos - s_Gr_DatSec;
+                        int hsd = s_Gr_StPos - s_Gr_DatMem;
                         if (hsd < 0) {
                             s_Gr_StPos -= hsd;
                             s_Gr_EnPos -= hsd;

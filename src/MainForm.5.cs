@@ -668,12 +668,17 @@ namespace view_brimeFen
                         st += dd * 86400;
                     }
                 }
-                // Seconds are turned into a row index by dividing by seconds per row, rounding
-                // down.
-                st2 = st / s_Gr_DatCoff;
+                // The time shown includes the offset of the first loaded row, so that offset is
+                // taken off before the seconds are turned into a row index by dividing by seconds
+                // per row, rounding down; a time before the first row gives row 0.
+                st2 = (st - s_LG_Start_OffSec) / s_Gr_DatCoff;
                 if (st2 > EX_Load_St_nud.Maximum)
                 {
                     st2 = (int)EX_Load_St_nud.Maximum;
+                }
+                if (st2 < 0)
+                {
+                    st2 = 0;
                 }
                 EX_Load_St_nud.Value = st2;
             }

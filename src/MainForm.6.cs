@@ -7,7 +7,7 @@ namespace view_brimeFen
     {
         /// <summary>
         /// Steps are in hundreds: a value of 3 becomes 300, and a negative value steps back 100
-        /// from the current position.
+        /// from the current position, but not below 0.
         /// </summary>
         void EX_File_LoadStatus_Bar( bool set , int val )
         {
@@ -19,6 +19,9 @@ namespace view_brimeFen
             {
                 val *= 100 ; 
             }
+            // A step back that goes below zero is held at 0, because the bar rejects negative
+            // values.
+            if( val < 0 ) val = 0 ; 
 
             // With set, the maximum is val + 1 (301 for a value of 3). The value is pushed to the
             // maximum and then back, so the bar shows the new position at once instead of
@@ -31,9 +34,6 @@ namespace view_brimeFen
             }
             else
             {
-                // Without set, a step back that goes below zero is held at 0, because the bar
-                // rejects negative values.
-                if( val < 0 ) val = 0 ; 
                 EX_File_Out_pgb.Value = val ; 
             }
 

@@ -105,6 +105,8 @@ namespace view_brimeFen.Tests
             // What EX_File_Out_bt_Click does once its question is answered yes.
             Call(form, "EX_File_LoadStatus_Bar", true, 1);
             Assert.Equal(1, Call(form, "EX_File_Out_Manage", 0, 0, 0, 1));
+            Call(form, "EX_File_LoadStatus_Bar", true, -1);
+            Assert.Equal(0, Ctl<ProgressBar>(form, "EX_File_Out_pgb").Value);
 
             string[] lines = File.ReadAllLines(Path.Combine(outDir, "20260205_093000_CH01_SC_000.csv"));
             Assert.Equal("ファイル日時,20260205_093000,連番,0", lines[1]);
@@ -256,6 +258,15 @@ namespace view_brimeFen.Tests
             Assert.True(Ctl<RadioButton>(form, "LG_Hscl_Sel_rd").Checked);
             Assert.InRange((int)Get(form, "s_Gr_StPos"), 148, 152);
             Assert.Equal(300, (int)Get(form, "s_Gr_EnPos") - (int)Get(form, "s_Gr_StPos"));
+
+            // Once the ring has dropped the first 200 records, the selection moves up to the
+            // oldest record kept, also when a record spans 10 s.
+            Set(form, "s_Gr_DatCnt", 1000200);
+            Set(form, "s_Gr_ViewCnt", 1000200);
+            Set(form, "s_Gr_DatCoff", 10);
+            Call(form, "Gr_Set_ViewMemory");
+            Assert.Equal(200, (int)Get(form, "s_Gr_VwMem"));
+            Assert.Equal(301, (int)Get(form, "s_Gr_VwCnt"));
             form.Close();
             Directory.Delete(dir, true);
         }
@@ -327,16 +338,21 @@ namespace view_brimeFen.Tests
         public void ExportByStartCount_StartTypedAsTimeAndTheWaveButtonShowsTheRange()
         {
             string dir = NewFolder();
-            WriteLog(dir, "20260205_093000_CH01_MC_", 0, 10, 0, Enumerable.Range(0, 100).Select(i => 5.0 + i % 3).ToArray());
+            WriteLog(dir, "20260205_093000_CH01_MC_", 0, 10, 1000, Enumerable.Range(0, 100).Select(i => 5.0 + i % 3).ToArray());
             MainForm form = NewForm();
             LoadSet(form, dir);
             Call(form, "Gr_Drow_WaveData");
             Ctl<TabControl>(form, "tabControl1").SelectedIndex = 2;
 
+            // The log starts at 1000 s, so 0:18:20 is 100 s into it; a time before that is row 0.
             TextBox start = Ctl<TextBox>(form, "EX_Load_St_Time_txt");
-            start.Text = "0:01:40";
+            start.Text = "0:10:00";
+            Call(form, "EX_Load_St_Enter", start);
+            Assert.Equal(0m, Ctl<NumericUpDown>(form, "EX_Load_St_nud").Value);
+            start.Text = "0:18:20";
             Call(form, "EX_Load_St_Enter", start);
             Assert.Equal(10m, Ctl<NumericUpDown>(form, "EX_Load_St_nud").Value);
+            Assert.Equal("0:18:20", start.Text);
 
             Ctl<CheckBox>(form, "EX_Load_Num_chk").Checked = false;
             Ctl<NumericUpDown>(form, "EX_Load_Num_nud").Value = 31;
