@@ -438,10 +438,11 @@ namespace view_brimeFen
                 fs      = new FileStream(fname, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 rp      = new StreamReader(fs, Encoding.UTF8);
                 // Only the first five lines are examined. Reading stops early at the first line
-                // that Read_Chk_InfoCsv rejects.
+                // that Read_Chk_InfoCsv rejects, and the load then counts as failed.
+                rt      = true;
                 for (int ii = 1; 0 < rp.Peek() && ii <= 5; ii++)
                 {
-                    if (!Read_Chk_InfoCsv(ii, rp.ReadLine())) { break; }
+                    if (!Read_Chk_InfoCsv(ii, rp.ReadLine())) { rt = false; break; }
                 }
                 rp.Close();
                 fs.Close();

@@ -997,13 +997,14 @@ namespace view_brimeFen
                 pdat.b_Csv_RemarksNo = 19 ; 
                 Deb_CsvWrDat( ref pdat , ref sw , flg ) ;
 
-                // Close flushes the file. On an exception the writer is closed without rethrowing,
-                // so a partial file can remain.
+                // Close flushes the file. On an exception the writer is closed and the error is
+                // shown, so a partial file can remain.
                 sw.Close();
             }
-            catch
+            catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
+                Disp_Message( 0 , ee.Message ) ;
             }
         }
         //  連続測定２
@@ -1055,9 +1056,10 @@ namespace view_brimeFen
 
                 sw.Close();
             }
-            catch
+            catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
+                Disp_Message( 0 , ee.Message ) ;
             }
         }
 
@@ -1161,9 +1163,10 @@ namespace view_brimeFen
                 Deb_CsvWrDat( ref pdat , ref sw , flg ) ;
                 sw.Close();
             }
-            catch
+            catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
+                Disp_Message( 0 , ee.Message ) ;
             }
 
         }

@@ -75,10 +75,11 @@ namespace view_brimeFen
                 Deb_CsvWrDat(ref pdat, ref wp, seq);
                 wp.Close();
             }
-            catch
+            catch (Exception ee)
             {
                 if (wp != null)
                     wp.Close();
+                Disp_Message(0, ee.Message);
             }
 
             return;

@@ -386,6 +386,7 @@ namespace view_brimeFen
         }
 
         if (s_Gr_BkBmp != null) {
+            s_Gr_BkBmp.Dispose();
             s_Gr_BkBmp = null;
         }
 
@@ -497,6 +498,7 @@ namespace view_brimeFen
 
         if (!LG_Mouse_Move_rd.Checked) {
             if (s_Gr_BkBmp != null) {
+                s_Gr_BkBmp.Dispose();
                 s_Gr_BkBmp = null;
             }
             LG_Mouse_RangSel(ref xs, ref ys, ref xe, ref ye);
@@ -751,6 +753,7 @@ namespace view_brimeFen
             StringFormat drowF = new StringFormat();
             drowF.FormatFlags = StringFormatFlags.DirectionVertical;
             s_Gr_BVcont.DrawString(msg, font, Graph_PenColor(cor), X, Y, drowF);
+            drowF.Dispose();
             font.Dispose();
             font = null;
             return;
@@ -869,8 +872,8 @@ namespace view_brimeFen
             return (Brushes.DarkKhaki);
 
         case 50:
-            // A half-transparent green, used for the mouse selection box.
-            return (new SolidBrush(Color.FromArgb(128, Color.Green))); // sfReadScan.Semi_Green;
+            // A half-transparent green, used for the mouse selection box; made once, not per move.
+            return (s_Gr_SelBrush); // sfReadScan.Semi_Green;
         }
     }
     //-----------------

@@ -181,6 +181,7 @@ namespace view_brimeFen {
 		Color[] s_Gr_Vw_Color = new Color[3];
 		Brush[] s_Gr_Vw_Brush = new Brush[3];
 		Pen s_Gr_SelPen;
+		Brush s_Gr_SelBrush = new SolidBrush(Color.FromArgb(128, Color.Green));	//マウス範囲選択の枠
 		Bitmap s_Gr_BoxBmp;
 
 		GrView_Cls[] s_Gr_Vport;    //ビューポート2024

@@ -288,13 +288,12 @@ namespace view_brimeFen
         // 開始日時,保存間隔
         private Boolean Csv_Header_L06(string str)
         {
-            // Csv_InitData runs before the length check and indexes fields 1 and 3 itself, so a
-            // line with fewer than four fields throws here instead of returning false.
-            Csv_InitData(str);
             string[] tmp_sline = str.Split(new Char[] { ',' });     // 区切りと分割数に注意
 
             if (tmp_sline.Length < 4)
                 return false;
+            // Csv_InitData indexes fields 1 and 3 itself, so it runs after the length check.
+            Csv_InitData(str);
 
             g_CsvInfo_StartDt = Csv_Conv_Date(tmp_sline[1]);
             g_CsvInfo_SaveSec = tmp_sline[3];
@@ -498,9 +497,9 @@ namespace view_brimeFen
             g_MsLog_Max = 0;
             g_MsLog_Cnt = 0;
             g_MsLog_Span = 1;
-            // TryParse writes 0 on failure, so an unreadable interval ends up as 0 and is then
-            // treated as random spacing, not as the default of 1.
-            int.TryParse(tmp_sline[3], out g_MsLog_Span);
+            // A written 0 means random spacing; an unreadable interval keeps the default of 1,
+            // since TryParse writes 0 on failure.
+            if (!int.TryParse(tmp_sline[3], out g_MsLog_Span)) g_MsLog_Span = 1;
             g_MsLog_Rand = (g_MsLog_Span == 0) ? true : false ;
         }
 
