@@ -141,7 +141,7 @@ namespace view_brimeFen
                     wsum += dgv.Columns[c].Width ; 
                 }
             }
-            dgv.Width = wsum + (bar?EX_CSV_DGV_NUM:(3)) ; 
+            dgv.Width = wsum + (bar?(23):(3)) ; 
         }
 
         /// <summary>

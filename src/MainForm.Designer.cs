@@ -360,7 +360,7 @@ namespace view_brimeFen
 			this.DF_Info_ChMemo_lbl.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.DF_Info_ChMemo_lbl.Location = new System.Drawing.Point(86, 94);
 			this.DF_Info_ChMemo_lbl.Name = "DF_Info_ChMemo_lbl";
-			this.DF_Info_ChMemo_lbl.Size = new System.Drawing.Size(282, EX_CSV_DGV_ROW);
+			this.DF_Info_ChMemo_lbl.Size = new System.Drawing.Size(282, 20);
 			this.DF_Info_ChMemo_lbl.TabIndex = 4;
 			this.DF_Info_ChMemo_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -440,7 +440,7 @@ namespace view_brimeFen
 			this.DF_DatKeyWord_txt.Location = new System.Drawing.Point(180, 25);
 			this.DF_DatKeyWord_txt.MaxLength = 10;
 			this.DF_DatKeyWord_txt.Name = "DF_DatKeyWord_txt";
-			this.DF_DatKeyWord_txt.Size = new System.Drawing.Size(79, EX_CSV_DGV_ROW);
+			this.DF_DatKeyWord_txt.Size = new System.Drawing.Size(79, 20);
 			this.DF_DatKeyWord_txt.TabIndex = 2;
 			// 
 			// label1
@@ -471,7 +471,7 @@ namespace view_brimeFen
 			this.DF_ChFolder_chk.Checked = true;
 			this.DF_ChFolder_chk.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.DF_ChFolder_chk.ForeColor = System.Drawing.Color.Maroon;
-			this.DF_ChFolder_chk.Location = new System.Drawing.Point(24, EX_CSV_DGV_ROW);
+			this.DF_ChFolder_chk.Location = new System.Drawing.Point(24, 20);
 			this.DF_ChFolder_chk.Name = "DF_ChFolder_chk";
 			this.DF_ChFolder_chk.Size = new System.Drawing.Size(81, 30);
 			this.DF_ChFolder_chk.TabIndex = 0;
@@ -576,7 +576,7 @@ namespace view_brimeFen
 			this.DF_EndDate_dtp.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.DF_EndDate_dtp.Location = new System.Drawing.Point(251, 75);
 			this.DF_EndDate_dtp.Name = "DF_EndDate_dtp";
-			this.DF_EndDate_dtp.Size = new System.Drawing.Size(110, EX_CSV_DGV_ROW);
+			this.DF_EndDate_dtp.Size = new System.Drawing.Size(110, 20);
 			this.DF_EndDate_dtp.TabIndex = 7;
 			// 
 			// DF_Sel_SC_chk
@@ -598,7 +598,7 @@ namespace view_brimeFen
 			this.DF_StartDate_dtp.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.DF_StartDate_dtp.Location = new System.Drawing.Point(251, 48);
 			this.DF_StartDate_dtp.Name = "DF_StartDate_dtp";
-			this.DF_StartDate_dtp.Size = new System.Drawing.Size(110, EX_CSV_DGV_ROW);
+			this.DF_StartDate_dtp.Size = new System.Drawing.Size(110, 20);
 			this.DF_StartDate_dtp.TabIndex = 5;
 			// 
 			// DF_Sel_MC_chk
@@ -760,7 +760,7 @@ namespace view_brimeFen
 			this.DF_Folder_5_txt.Location = new System.Drawing.Point(159, 152);
 			this.DF_Folder_5_txt.MaxLength = 200;
 			this.DF_Folder_5_txt.Name = "DF_Folder_5_txt";
-			this.DF_Folder_5_txt.Size = new System.Drawing.Size(650, EX_CSV_DGV_ROW);
+			this.DF_Folder_5_txt.Size = new System.Drawing.Size(650, 20);
 			this.DF_Folder_5_txt.TabIndex = 15;
 			this.DF_Folder_5_txt.DragDrop += new System.Windows.Forms.DragEventHandler(this.DF_Folder_txt_DragDrop);
 			this.DF_Folder_5_txt.DragEnter += new System.Windows.Forms.DragEventHandler(this.DragEnterAllEffect);
@@ -773,7 +773,7 @@ namespace view_brimeFen
 			this.DF_Folder_4_txt.Location = new System.Drawing.Point(159, 125);
 			this.DF_Folder_4_txt.MaxLength = 200;
 			this.DF_Folder_4_txt.Name = "DF_Folder_4_txt";
-			this.DF_Folder_4_txt.Size = new System.Drawing.Size(650, EX_CSV_DGV_ROW);
+			this.DF_Folder_4_txt.Size = new System.Drawing.Size(650, 20);
 			this.DF_Folder_4_txt.TabIndex = 12;
 			this.DF_Folder_4_txt.DragDrop += new System.Windows.Forms.DragEventHandler(this.DF_Folder_txt_DragDrop);
 			this.DF_Folder_4_txt.DragEnter += new System.Windows.Forms.DragEventHandler(this.DragEnterAllEffect);
@@ -786,7 +786,7 @@ namespace view_brimeFen
 			this.DF_Folder_3_txt.Location = new System.Drawing.Point(159, 98);
 			this.DF_Folder_3_txt.MaxLength = 200;
 			this.DF_Folder_3_txt.Name = "DF_Folder_3_txt";
-			this.DF_Folder_3_txt.Size = new System.Drawing.Size(650, EX_CSV_DGV_ROW);
+			this.DF_Folder_3_txt.Size = new System.Drawing.Size(650, 20);
 			this.DF_Folder_3_txt.TabIndex = 9;
 			this.DF_Folder_3_txt.DragDrop += new System.Windows.Forms.DragEventHandler(this.DF_Folder_txt_DragDrop);
 			this.DF_Folder_3_txt.DragEnter += new System.Windows.Forms.DragEventHandler(this.DragEnterAllEffect);
@@ -799,7 +799,7 @@ namespace view_brimeFen
 			this.DF_Folder_2_txt.Location = new System.Drawing.Point(159, 71);
 			this.DF_Folder_2_txt.MaxLength = 200;
 			this.DF_Folder_2_txt.Name = "DF_Folder_2_txt";
-			this.DF_Folder_2_txt.Size = new System.Drawing.Size(650, EX_CSV_DGV_ROW);
+			this.DF_Folder_2_txt.Size = new System.Drawing.Size(650, 20);
 			this.DF_Folder_2_txt.TabIndex = 6;
 			this.DF_Folder_2_txt.DragDrop += new System.Windows.Forms.DragEventHandler(this.DF_Folder_txt_DragDrop);
 			this.DF_Folder_2_txt.DragEnter += new System.Windows.Forms.DragEventHandler(this.DragEnterAllEffect);
@@ -813,7 +813,7 @@ namespace view_brimeFen
 			this.DF_Folder_1_txt.Location = new System.Drawing.Point(159, 44);
 			this.DF_Folder_1_txt.MaxLength = 200;
 			this.DF_Folder_1_txt.Name = "DF_Folder_1_txt";
-			this.DF_Folder_1_txt.Size = new System.Drawing.Size(650, EX_CSV_DGV_ROW);
+			this.DF_Folder_1_txt.Size = new System.Drawing.Size(650, 20);
 			this.DF_Folder_1_txt.TabIndex = 3;
 			this.DF_Folder_1_txt.DragDrop += new System.Windows.Forms.DragEventHandler(this.DF_Folder_txt_DragDrop);
 			this.DF_Folder_1_txt.DragEnter += new System.Windows.Forms.DragEventHandler(this.DragEnterAllEffect);
@@ -1002,7 +1002,7 @@ namespace view_brimeFen
 			this.LG_Info_Serial_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_Serial_lbl.Location = new System.Drawing.Point(369, 152);
 			this.LG_Info_Serial_lbl.Name = "LG_Info_Serial_lbl";
-			this.LG_Info_Serial_lbl.Size = new System.Drawing.Size(95, EX_CSV_DGV_ROW);
+			this.LG_Info_Serial_lbl.Size = new System.Drawing.Size(95, 20);
 			this.LG_Info_Serial_lbl.TabIndex = 15;
 			this.LG_Info_Serial_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
@@ -1013,7 +1013,7 @@ namespace view_brimeFen
 			this.LG_Info_Model_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_Model_lbl.Location = new System.Drawing.Point(92, 152);
 			this.LG_Info_Model_lbl.Name = "LG_Info_Model_lbl";
-			this.LG_Info_Model_lbl.Size = new System.Drawing.Size(162, EX_CSV_DGV_ROW);
+			this.LG_Info_Model_lbl.Size = new System.Drawing.Size(162, 20);
 			this.LG_Info_Model_lbl.TabIndex = 13;
 			this.LG_Info_Model_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -1024,7 +1024,7 @@ namespace view_brimeFen
 			this.LG_Info_SaveSec_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_SaveSec_lbl.Location = new System.Drawing.Point(369, 52);
 			this.LG_Info_SaveSec_lbl.Name = "LG_Info_SaveSec_lbl";
-			this.LG_Info_SaveSec_lbl.Size = new System.Drawing.Size(95, EX_CSV_DGV_ROW);
+			this.LG_Info_SaveSec_lbl.Size = new System.Drawing.Size(95, 20);
 			this.LG_Info_SaveSec_lbl.TabIndex = 7;
 			this.LG_Info_SaveSec_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
@@ -1035,7 +1035,7 @@ namespace view_brimeFen
 			this.LG_Info_Fno_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_Fno_lbl.Location = new System.Drawing.Point(369, 24);
 			this.LG_Info_Fno_lbl.Name = "LG_Info_Fno_lbl";
-			this.LG_Info_Fno_lbl.Size = new System.Drawing.Size(95, EX_CSV_DGV_ROW);
+			this.LG_Info_Fno_lbl.Size = new System.Drawing.Size(95, 20);
 			this.LG_Info_Fno_lbl.TabIndex = 3;
 			this.LG_Info_Fno_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
@@ -1045,7 +1045,7 @@ namespace view_brimeFen
 			this.LG_Info_ChMemo_lbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.LG_Info_ChMemo_lbl.Location = new System.Drawing.Point(92, 124);
 			this.LG_Info_ChMemo_lbl.Name = "LG_Info_ChMemo_lbl";
-			this.LG_Info_ChMemo_lbl.Size = new System.Drawing.Size(372, EX_CSV_DGV_ROW);
+			this.LG_Info_ChMemo_lbl.Size = new System.Drawing.Size(372, 20);
 			this.LG_Info_ChMemo_lbl.TabIndex = 11;
 			this.LG_Info_ChMemo_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
@@ -1056,7 +1056,7 @@ namespace view_brimeFen
 			this.LG_Info_StartDt_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_StartDt_lbl.Location = new System.Drawing.Point(92, 52);
 			this.LG_Info_StartDt_lbl.Name = "LG_Info_StartDt_lbl";
-			this.LG_Info_StartDt_lbl.Size = new System.Drawing.Size(162, EX_CSV_DGV_ROW);
+			this.LG_Info_StartDt_lbl.Size = new System.Drawing.Size(162, 20);
 			this.LG_Info_StartDt_lbl.TabIndex = 5;
 			this.LG_Info_StartDt_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
@@ -1067,7 +1067,7 @@ namespace view_brimeFen
 			this.LG_Info_FileDt_lbl.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LG_Info_FileDt_lbl.Location = new System.Drawing.Point(92, 24);
 			this.LG_Info_FileDt_lbl.Name = "LG_Info_FileDt_lbl";
-			this.LG_Info_FileDt_lbl.Size = new System.Drawing.Size(162, EX_CSV_DGV_ROW);
+			this.LG_Info_FileDt_lbl.Size = new System.Drawing.Size(162, 20);
 			this.LG_Info_FileDt_lbl.TabIndex = 1;
 			this.LG_Info_FileDt_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
@@ -1293,7 +1293,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.LG_StartFile_nud.Name = "LG_StartFile_nud";
-			this.LG_StartFile_nud.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_StartFile_nud.Size = new System.Drawing.Size(60, 20);
 			this.LG_StartFile_nud.TabIndex = 1;
 			this.LG_StartFile_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
@@ -1478,7 +1478,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.LG_Mouse_Move_nud.Name = "LG_Mouse_Move_nud";
-			this.LG_Mouse_Move_nud.Size = new System.Drawing.Size(53, EX_CSV_DGV_ROW);
+			this.LG_Mouse_Move_nud.Size = new System.Drawing.Size(53, 20);
 			this.LG_Mouse_Move_nud.TabIndex = 4;
 			this.LG_Mouse_Move_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.LG_Mouse_Move_nud.Value = new decimal(new int[] {
@@ -1617,7 +1617,7 @@ namespace view_brimeFen
 			this.LG_Hscl_Sel_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Hscl_Sel_txt.Location = new System.Drawing.Point(110, 67);
 			this.LG_Hscl_Sel_txt.Name = "LG_Hscl_Sel_txt";
-			this.LG_Hscl_Sel_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Hscl_Sel_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Hscl_Sel_txt.TabIndex = 5;
 			this.LG_Hscl_Sel_txt.Text = "1:00";
 			this.LG_Hscl_Sel_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1641,7 +1641,7 @@ namespace view_brimeFen
 			this.LG_Hscl_New_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Hscl_New_txt.Location = new System.Drawing.Point(110, 41);
 			this.LG_Hscl_New_txt.Name = "LG_Hscl_New_txt";
-			this.LG_Hscl_New_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Hscl_New_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Hscl_New_txt.TabIndex = 3;
 			this.LG_Hscl_New_txt.Text = "1:00";
 			this.LG_Hscl_New_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1696,7 +1696,7 @@ namespace view_brimeFen
 			// LG_Curr_Sel_rb
 			// 
 			this.LG_Curr_Sel_rb.AutoSize = true;
-			this.LG_Curr_Sel_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 70);
+			this.LG_Curr_Sel_rb.Location = new System.Drawing.Point(20, 70);
 			this.LG_Curr_Sel_rb.Name = "LG_Curr_Sel_rb";
 			this.LG_Curr_Sel_rb.Size = new System.Drawing.Size(14, 13);
 			this.LG_Curr_Sel_rb.TabIndex = 5;
@@ -1706,7 +1706,7 @@ namespace view_brimeFen
 			// LG_Curr_Fix_rb
 			// 
 			this.LG_Curr_Fix_rb.AutoSize = true;
-			this.LG_Curr_Fix_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 45);
+			this.LG_Curr_Fix_rb.Location = new System.Drawing.Point(20, 45);
 			this.LG_Curr_Fix_rb.Name = "LG_Curr_Fix_rb";
 			this.LG_Curr_Fix_rb.Size = new System.Drawing.Size(14, 13);
 			this.LG_Curr_Fix_rb.TabIndex = 1;
@@ -1718,7 +1718,7 @@ namespace view_brimeFen
 			this.label33.AutoSize = true;
 			this.label33.Location = new System.Drawing.Point(101, 46);
 			this.label33.Name = "label33";
-			this.label33.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label33.Size = new System.Drawing.Size(20, 13);
 			this.label33.TabIndex = 3;
 			this.label33.Text = "～";
 			// 
@@ -1727,7 +1727,7 @@ namespace view_brimeFen
 			this.LG_Curr_Fix_Hi_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Curr_Fix_Hi_txt.Location = new System.Drawing.Point(124, 42);
 			this.LG_Curr_Fix_Hi_txt.Name = "LG_Curr_Fix_Hi_txt";
-			this.LG_Curr_Fix_Hi_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Curr_Fix_Hi_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Curr_Fix_Hi_txt.TabIndex = 4;
 			this.LG_Curr_Fix_Hi_txt.Text = "1";
 			this.LG_Curr_Fix_Hi_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1740,7 +1740,7 @@ namespace view_brimeFen
 			this.LG_Curr_Fix_Lo_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Curr_Fix_Lo_txt.Location = new System.Drawing.Point(38, 42);
 			this.LG_Curr_Fix_Lo_txt.Name = "LG_Curr_Fix_Lo_txt";
-			this.LG_Curr_Fix_Lo_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Curr_Fix_Lo_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Curr_Fix_Lo_txt.TabIndex = 2;
 			this.LG_Curr_Fix_Lo_txt.Text = "0";
 			this.LG_Curr_Fix_Lo_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1763,7 +1763,7 @@ namespace view_brimeFen
 			this.label38.AutoSize = true;
 			this.label38.Location = new System.Drawing.Point(101, 71);
 			this.label38.Name = "label38";
-			this.label38.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label38.Size = new System.Drawing.Size(20, 13);
 			this.label38.TabIndex = 7;
 			this.label38.Text = "～";
 			// 
@@ -1772,7 +1772,7 @@ namespace view_brimeFen
 			this.LG_Curr_Sel_Hi_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Curr_Sel_Hi_txt.Location = new System.Drawing.Point(124, 67);
 			this.LG_Curr_Sel_Hi_txt.Name = "LG_Curr_Sel_Hi_txt";
-			this.LG_Curr_Sel_Hi_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Curr_Sel_Hi_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Curr_Sel_Hi_txt.TabIndex = 8;
 			this.LG_Curr_Sel_Hi_txt.Text = "1";
 			this.LG_Curr_Sel_Hi_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1785,7 +1785,7 @@ namespace view_brimeFen
 			this.LG_Curr_Sel_Lo_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Curr_Sel_Lo_txt.Location = new System.Drawing.Point(38, 67);
 			this.LG_Curr_Sel_Lo_txt.Name = "LG_Curr_Sel_Lo_txt";
-			this.LG_Curr_Sel_Lo_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Curr_Sel_Lo_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Curr_Sel_Lo_txt.TabIndex = 6;
 			this.LG_Curr_Sel_Lo_txt.Text = "0";
 			this.LG_Curr_Sel_Lo_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1797,7 +1797,7 @@ namespace view_brimeFen
 			// 
 			this.LG_Curr_Auto_rb.AutoSize = true;
 			this.LG_Curr_Auto_rb.Checked = true;
-			this.LG_Curr_Auto_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 18);
+			this.LG_Curr_Auto_rb.Location = new System.Drawing.Point(20, 18);
 			this.LG_Curr_Auto_rb.Name = "LG_Curr_Auto_rb";
 			this.LG_Curr_Auto_rb.Size = new System.Drawing.Size(82, 17);
 			this.LG_Curr_Auto_rb.TabIndex = 0;
@@ -1829,7 +1829,7 @@ namespace view_brimeFen
 			// LG_Volt_Sel_rb
 			// 
 			this.LG_Volt_Sel_rb.AutoSize = true;
-			this.LG_Volt_Sel_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 70);
+			this.LG_Volt_Sel_rb.Location = new System.Drawing.Point(20, 70);
 			this.LG_Volt_Sel_rb.Name = "LG_Volt_Sel_rb";
 			this.LG_Volt_Sel_rb.Size = new System.Drawing.Size(14, 13);
 			this.LG_Volt_Sel_rb.TabIndex = 5;
@@ -1839,7 +1839,7 @@ namespace view_brimeFen
 			// LG_Volt_Fix_rb
 			// 
 			this.LG_Volt_Fix_rb.AutoSize = true;
-			this.LG_Volt_Fix_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 45);
+			this.LG_Volt_Fix_rb.Location = new System.Drawing.Point(20, 45);
 			this.LG_Volt_Fix_rb.Name = "LG_Volt_Fix_rb";
 			this.LG_Volt_Fix_rb.Size = new System.Drawing.Size(14, 13);
 			this.LG_Volt_Fix_rb.TabIndex = 1;
@@ -1852,7 +1852,7 @@ namespace view_brimeFen
 			this.label27.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.label27.Location = new System.Drawing.Point(101, 46);
 			this.label27.Name = "label27";
-			this.label27.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label27.Size = new System.Drawing.Size(20, 13);
 			this.label27.TabIndex = 3;
 			this.label27.Text = "～";
 			// 
@@ -1861,7 +1861,7 @@ namespace view_brimeFen
 			this.LG_Volt_Fix_Hi_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Volt_Fix_Hi_txt.Location = new System.Drawing.Point(124, 42);
 			this.LG_Volt_Fix_Hi_txt.Name = "LG_Volt_Fix_Hi_txt";
-			this.LG_Volt_Fix_Hi_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Volt_Fix_Hi_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Volt_Fix_Hi_txt.TabIndex = 4;
 			this.LG_Volt_Fix_Hi_txt.Text = "10";
 			this.LG_Volt_Fix_Hi_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1874,7 +1874,7 @@ namespace view_brimeFen
 			this.LG_Volt_Fix_Lo_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Volt_Fix_Lo_txt.Location = new System.Drawing.Point(38, 42);
 			this.LG_Volt_Fix_Lo_txt.Name = "LG_Volt_Fix_Lo_txt";
-			this.LG_Volt_Fix_Lo_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Volt_Fix_Lo_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Volt_Fix_Lo_txt.TabIndex = 2;
 			this.LG_Volt_Fix_Lo_txt.Text = "0";
 			this.LG_Volt_Fix_Lo_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1899,7 +1899,7 @@ namespace view_brimeFen
 			this.label37.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.label37.Location = new System.Drawing.Point(101, 71);
 			this.label37.Name = "label37";
-			this.label37.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label37.Size = new System.Drawing.Size(20, 13);
 			this.label37.TabIndex = 7;
 			this.label37.Text = "～";
 			// 
@@ -1908,7 +1908,7 @@ namespace view_brimeFen
 			this.LG_Volt_Sel_Hi_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Volt_Sel_Hi_txt.Location = new System.Drawing.Point(124, 67);
 			this.LG_Volt_Sel_Hi_txt.Name = "LG_Volt_Sel_Hi_txt";
-			this.LG_Volt_Sel_Hi_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Volt_Sel_Hi_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Volt_Sel_Hi_txt.TabIndex = 8;
 			this.LG_Volt_Sel_Hi_txt.Text = "10";
 			this.LG_Volt_Sel_Hi_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1921,7 +1921,7 @@ namespace view_brimeFen
 			this.LG_Volt_Sel_Lo_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.LG_Volt_Sel_Lo_txt.Location = new System.Drawing.Point(38, 67);
 			this.LG_Volt_Sel_Lo_txt.Name = "LG_Volt_Sel_Lo_txt";
-			this.LG_Volt_Sel_Lo_txt.Size = new System.Drawing.Size(60, EX_CSV_DGV_ROW);
+			this.LG_Volt_Sel_Lo_txt.Size = new System.Drawing.Size(60, 20);
 			this.LG_Volt_Sel_Lo_txt.TabIndex = 6;
 			this.LG_Volt_Sel_Lo_txt.Text = "0";
 			this.LG_Volt_Sel_Lo_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1934,7 +1934,7 @@ namespace view_brimeFen
 			this.LG_Volt_Auto_rb.AutoSize = true;
 			this.LG_Volt_Auto_rb.Checked = true;
 			this.LG_Volt_Auto_rb.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
-			this.LG_Volt_Auto_rb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 18);
+			this.LG_Volt_Auto_rb.Location = new System.Drawing.Point(20, 18);
 			this.LG_Volt_Auto_rb.Name = "LG_Volt_Auto_rb";
 			this.LG_Volt_Auto_rb.Size = new System.Drawing.Size(82, 17);
 			this.LG_Volt_Auto_rb.TabIndex = 0;
@@ -1959,7 +1959,7 @@ namespace view_brimeFen
 			// LG_Hscl_Unit_D_rd
 			// 
 			this.LG_Hscl_Unit_D_rd.AutoSize = true;
-			this.LG_Hscl_Unit_D_rd.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 68);
+			this.LG_Hscl_Unit_D_rd.Location = new System.Drawing.Point(20, 68);
 			this.LG_Hscl_Unit_D_rd.Name = "LG_Hscl_Unit_D_rd";
 			this.LG_Hscl_Unit_D_rd.Size = new System.Drawing.Size(81, 17);
 			this.LG_Hscl_Unit_D_rd.TabIndex = 2;
@@ -1970,7 +1970,7 @@ namespace view_brimeFen
 			// LG_Hscl_Unit_H_rd
 			// 
 			this.LG_Hscl_Unit_H_rd.AutoSize = true;
-			this.LG_Hscl_Unit_H_rd.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 43);
+			this.LG_Hscl_Unit_H_rd.Location = new System.Drawing.Point(20, 43);
 			this.LG_Hscl_Unit_H_rd.Name = "LG_Hscl_Unit_H_rd";
 			this.LG_Hscl_Unit_H_rd.Size = new System.Drawing.Size(68, 17);
 			this.LG_Hscl_Unit_H_rd.TabIndex = 1;
@@ -1982,7 +1982,7 @@ namespace view_brimeFen
 			// 
 			this.LG_Hscl_Unit_S_rd.AutoSize = true;
 			this.LG_Hscl_Unit_S_rd.Checked = true;
-			this.LG_Hscl_Unit_S_rd.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 18);
+			this.LG_Hscl_Unit_S_rd.Location = new System.Drawing.Point(20, 18);
 			this.LG_Hscl_Unit_S_rd.Name = "LG_Hscl_Unit_S_rd";
 			this.LG_Hscl_Unit_S_rd.Size = new System.Drawing.Size(51, 17);
 			this.LG_Hscl_Unit_S_rd.TabIndex = 0;
@@ -2082,7 +2082,7 @@ namespace view_brimeFen
 			| System.Windows.Forms.AnchorStyles.Left)));
 			this.EX_CsvData_vsb.Location = new System.Drawing.Point(1062, 116);
 			this.EX_CsvData_vsb.Name = "EX_CsvData_vsb";
-			this.EX_CsvData_vsb.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 462);
+			this.EX_CsvData_vsb.Size = new System.Drawing.Size(20, 462);
 			this.EX_CsvData_vsb.TabIndex = 12;
 			this.EX_CsvData_vsb.ValueChanged += new System.EventHandler(this.EX_CsvData_vsb_ValueChanged);
 			// 
@@ -2215,7 +2215,7 @@ namespace view_brimeFen
 			this.EX_Out_FnHead_txt.Location = new System.Drawing.Point(324, 49);
 			this.EX_Out_FnHead_txt.MaxLength = 10;
 			this.EX_Out_FnHead_txt.Name = "EX_Out_FnHead_txt";
-			this.EX_Out_FnHead_txt.Size = new System.Drawing.Size(101, EX_CSV_DGV_ROW);
+			this.EX_Out_FnHead_txt.Size = new System.Drawing.Size(101, 20);
 			this.EX_Out_FnHead_txt.TabIndex = 6;
 			// 
 			// label22
@@ -2245,7 +2245,7 @@ namespace view_brimeFen
 			this.EX_File_Out_gb.Controls.Add(this.EX_File_St_nud);
 			this.EX_File_Out_gb.Controls.Add(this.EX_File_StEd_lbl);
 			this.EX_File_Out_gb.ForeColor = System.Drawing.Color.Maroon;
-			this.EX_File_Out_gb.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 433);
+			this.EX_File_Out_gb.Location = new System.Drawing.Point(20, 433);
 			this.EX_File_Out_gb.Name = "EX_File_Out_gb";
 			this.EX_File_Out_gb.Size = new System.Drawing.Size(405, 146);
 			this.EX_File_Out_gb.TabIndex = 9;
@@ -2319,7 +2319,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_File_Num_nud.Name = "EX_File_Num_nud";
-			this.EX_File_Num_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_File_Num_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_File_Num_nud.TabIndex = 7;
 			this.EX_File_Num_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_File_Num_nud.Value = new decimal(new int[] {
@@ -2364,7 +2364,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_File_IntV_nud.Name = "EX_File_IntV_nud";
-			this.EX_File_IntV_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_File_IntV_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_File_IntV_nud.TabIndex = 10;
 			this.EX_File_IntV_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_File_IntV_nud.Value = new decimal(new int[] {
@@ -2380,7 +2380,7 @@ namespace view_brimeFen
 			this.label29.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.label29.Location = new System.Drawing.Point(179, 58);
 			this.label29.Name = "label29";
-			this.label29.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label29.Size = new System.Drawing.Size(20, 13);
 			this.label29.TabIndex = 4;
 			this.label29.Text = "～";
 			// 
@@ -2405,7 +2405,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_File_Ed_nud.Name = "EX_File_Ed_nud";
-			this.EX_File_Ed_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_File_Ed_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_File_Ed_nud.TabIndex = 5;
 			this.EX_File_Ed_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
@@ -2420,7 +2420,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_File_St_nud.Name = "EX_File_St_nud";
-			this.EX_File_St_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_File_St_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_File_St_nud.TabIndex = 3;
 			this.EX_File_St_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
@@ -2462,7 +2462,7 @@ namespace view_brimeFen
 			this.groupBox8.Controls.Add(this.label31);
 			this.groupBox8.Controls.Add(this.EX_Load_IntV_nud);
 			this.groupBox8.ForeColor = System.Drawing.Color.FromArgb(0, 64, 0);
-			this.groupBox8.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 182);
+			this.groupBox8.Location = new System.Drawing.Point(20, 182);
 			this.groupBox8.Name = "groupBox8";
 			this.groupBox8.Size = new System.Drawing.Size(405, 235);
 			this.groupBox8.TabIndex = 8;
@@ -2496,7 +2496,7 @@ namespace view_brimeFen
 			this.EX_Load_Num_HDM_txt.Location = new System.Drawing.Point(115, 187);
 			this.EX_Load_Num_HDM_txt.MaxLength = 12;
 			this.EX_Load_Num_HDM_txt.Name = "EX_Load_Num_HDM_txt";
-			this.EX_Load_Num_HDM_txt.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Load_Num_HDM_txt.Size = new System.Drawing.Size(74, 20);
 			this.EX_Load_Num_HDM_txt.TabIndex = 18;
 			this.EX_Load_Num_HDM_txt.Text = "00:00:00";
 			this.EX_Load_Num_HDM_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -2509,7 +2509,7 @@ namespace view_brimeFen
 			this.EX_Load_Wave_bt.Location = new System.Drawing.Point(316, 163);
 			this.EX_Load_Wave_bt.Name = "EX_Load_Wave_bt";
 			this.EX_Load_Wave_bt.Size = new System.Drawing.Size(70, 32);
-			this.EX_Load_Wave_bt.TabIndex = EX_CSV_DGV_NUM;
+			this.EX_Load_Wave_bt.TabIndex = 23;
 			this.EX_Load_Wave_bt.Text = "波形範囲";
 			this.EX_Load_Wave_bt.UseVisualStyleBackColor = true;
 			this.EX_Load_Wave_bt.Click += new System.EventHandler(this.EX_Load_Wave_bt_Click);
@@ -2522,7 +2522,7 @@ namespace view_brimeFen
 			this.EX_Load_Num_Date_dtp.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.EX_Load_Num_Date_dtp.Location = new System.Drawing.Point(11, 187);
 			this.EX_Load_Num_Date_dtp.Name = "EX_Load_Num_Date_dtp";
-			this.EX_Load_Num_Date_dtp.Size = new System.Drawing.Size(97, EX_CSV_DGV_ROW);
+			this.EX_Load_Num_Date_dtp.Size = new System.Drawing.Size(97, 20);
 			this.EX_Load_Num_Date_dtp.TabIndex = 17;
 			this.EX_Load_Num_Date_dtp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.EX_Load_Num_Date_dtp_KeyPress);
 			this.EX_Load_Num_Date_dtp.Leave += new System.EventHandler(this.EX_Load_Num_Date_dtp_Leave);
@@ -2534,7 +2534,7 @@ namespace view_brimeFen
 			this.EX_Load_St_HDM_txt.Location = new System.Drawing.Point(115, 106);
 			this.EX_Load_St_HDM_txt.MaxLength = 12;
 			this.EX_Load_St_HDM_txt.Name = "EX_Load_St_HDM_txt";
-			this.EX_Load_St_HDM_txt.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Load_St_HDM_txt.Size = new System.Drawing.Size(74, 20);
 			this.EX_Load_St_HDM_txt.TabIndex = 7;
 			this.EX_Load_St_HDM_txt.Text = "00:00:00";
 			this.EX_Load_St_HDM_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -2549,7 +2549,7 @@ namespace view_brimeFen
 			this.EX_Load_Num_Time_txt.Location = new System.Drawing.Point(90, 175);
 			this.EX_Load_Num_Time_txt.MaxLength = 12;
 			this.EX_Load_Num_Time_txt.Name = "EX_Load_Num_Time_txt";
-			this.EX_Load_Num_Time_txt.Size = new System.Drawing.Size(99, EX_CSV_DGV_ROW);
+			this.EX_Load_Num_Time_txt.Size = new System.Drawing.Size(99, 20);
 			this.EX_Load_Num_Time_txt.TabIndex = 16;
 			this.EX_Load_Num_Time_txt.Text = "0:00:00";
 			this.EX_Load_Num_Time_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -2563,7 +2563,7 @@ namespace view_brimeFen
 			this.EX_Load_Num_Day_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.EX_Load_Num_Day_txt.Location = new System.Drawing.Point(42, 175);
 			this.EX_Load_Num_Day_txt.Name = "EX_Load_Num_Day_txt";
-			this.EX_Load_Num_Day_txt.Size = new System.Drawing.Size(40, EX_CSV_DGV_ROW);
+			this.EX_Load_Num_Day_txt.Size = new System.Drawing.Size(40, 20);
 			this.EX_Load_Num_Day_txt.TabIndex = 15;
 			this.EX_Load_Num_Day_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Load_Num_Day_txt.Enter += new System.EventHandler(this.EX_Load_Num_txt_Enter);
@@ -2578,7 +2578,7 @@ namespace view_brimeFen
 			this.EX_Load_St_Date_dtp.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.EX_Load_St_Date_dtp.Location = new System.Drawing.Point(11, 106);
 			this.EX_Load_St_Date_dtp.Name = "EX_Load_St_Date_dtp";
-			this.EX_Load_St_Date_dtp.Size = new System.Drawing.Size(97, EX_CSV_DGV_ROW);
+			this.EX_Load_St_Date_dtp.Size = new System.Drawing.Size(97, 20);
 			this.EX_Load_St_Date_dtp.TabIndex = 6;
 			this.EX_Load_St_Date_dtp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.EX_Load_St_Date_dtp_KeyPress);
 			this.EX_Load_St_Date_dtp.Leave += new System.EventHandler(this.EX_Load_St_Date_dtp_Leave);
@@ -2634,7 +2634,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_Load_Num_nud.Name = "EX_Load_Num_nud";
-			this.EX_Load_Num_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Load_Num_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_Load_Num_nud.TabIndex = 13;
 			this.EX_Load_Num_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Load_Num_nud.Value = new decimal(new int[] {
@@ -2671,7 +2671,7 @@ namespace view_brimeFen
 			this.EX_Load_St_Day_txt.ImeMode = System.Windows.Forms.ImeMode.Off;
 			this.EX_Load_St_Day_txt.Location = new System.Drawing.Point(42, 88);
 			this.EX_Load_St_Day_txt.Name = "EX_Load_St_Day_txt";
-			this.EX_Load_St_Day_txt.Size = new System.Drawing.Size(40, EX_CSV_DGV_ROW);
+			this.EX_Load_St_Day_txt.Size = new System.Drawing.Size(40, 20);
 			this.EX_Load_St_Day_txt.TabIndex = 4;
 			this.EX_Load_St_Day_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Load_St_Day_txt.Enter += new System.EventHandler(this.EX_Load_St_txt_Enter);
@@ -2685,7 +2685,7 @@ namespace view_brimeFen
 			this.EX_Load_St_Time_txt.Location = new System.Drawing.Point(90, 88);
 			this.EX_Load_St_Time_txt.MaxLength = 12;
 			this.EX_Load_St_Time_txt.Name = "EX_Load_St_Time_txt";
-			this.EX_Load_St_Time_txt.Size = new System.Drawing.Size(99, EX_CSV_DGV_ROW);
+			this.EX_Load_St_Time_txt.Size = new System.Drawing.Size(99, 20);
 			this.EX_Load_St_Time_txt.TabIndex = 5;
 			this.EX_Load_St_Time_txt.Text = "0:00:00";
 			this.EX_Load_St_Time_txt.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -2763,7 +2763,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_Load_St_nud.Name = "EX_Load_St_nud";
-			this.EX_Load_St_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Load_St_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_Load_St_nud.TabIndex = 3;
 			this.EX_Load_St_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Load_St_nud.ValueChanged += new System.EventHandler(this.EX_Load_St_nud_ValueChanged);
@@ -2797,7 +2797,7 @@ namespace view_brimeFen
 			this.label31.Location = new System.Drawing.Point(21, 209);
 			this.label31.Name = "label31";
 			this.label31.Size = new System.Drawing.Size(59, 13);
-			this.label31.TabIndex = EX_CSV_DGV_ROW;
+			this.label31.TabIndex = 20;
 			this.label31.Text = "抽出間隔";
 			// 
 			// EX_Load_IntV_nud
@@ -2816,7 +2816,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_Load_IntV_nud.Name = "EX_Load_IntV_nud";
-			this.EX_Load_IntV_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Load_IntV_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_Load_IntV_nud.TabIndex = 21;
 			this.EX_Load_IntV_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Load_IntV_nud.Value = new decimal(new int[] {
@@ -2838,7 +2838,7 @@ namespace view_brimeFen
 			this.groupBox7.Controls.Add(this.EX_Mem_IntV_nud);
 			this.groupBox7.Controls.Add(this.EX_Mem_Out_bt);
 			this.groupBox7.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
-			this.groupBox7.Location = new System.Drawing.Point(EX_CSV_DGV_ROW, 78);
+			this.groupBox7.Location = new System.Drawing.Point(20, 78);
 			this.groupBox7.Name = "groupBox7";
 			this.groupBox7.Size = new System.Drawing.Size(405, 88);
 			this.groupBox7.TabIndex = 7;
@@ -2872,7 +2872,7 @@ namespace view_brimeFen
 			this.label23.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			this.label23.Location = new System.Drawing.Point(179, 29);
 			this.label23.Name = "label23";
-			this.label23.Size = new System.Drawing.Size(EX_CSV_DGV_ROW, 13);
+			this.label23.Size = new System.Drawing.Size(20, 13);
 			this.label23.TabIndex = 2;
 			this.label23.Text = "～";
 			// 
@@ -2938,7 +2938,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.EX_Mem_IntV_nud.Name = "EX_Mem_IntV_nud";
-			this.EX_Mem_IntV_nud.Size = new System.Drawing.Size(74, EX_CSV_DGV_ROW);
+			this.EX_Mem_IntV_nud.Size = new System.Drawing.Size(74, 20);
 			this.EX_Mem_IntV_nud.TabIndex = 5;
 			this.EX_Mem_IntV_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EX_Mem_IntV_nud.Value = new decimal(new int[] {
@@ -2983,7 +2983,7 @@ namespace view_brimeFen
 			0,
 			0});
 			this.Deb_LogDat_1_nud.Name = "Deb_LogDat_1_nud";
-			this.Deb_LogDat_1_nud.Size = new System.Drawing.Size(52, EX_CSV_DGV_ROW);
+			this.Deb_LogDat_1_nud.Size = new System.Drawing.Size(52, 20);
 			this.Deb_LogDat_1_nud.TabIndex = 0;
 			this.Deb_LogDat_1_nud.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
@@ -3018,7 +3018,7 @@ namespace view_brimeFen
 			this.Top_Ver_lbl.ForeColor = System.Drawing.Color.Purple;
 			this.Top_Ver_lbl.Location = new System.Drawing.Point(1007, 9);
 			this.Top_Ver_lbl.Name = "Top_Ver_lbl";
-			this.Top_Ver_lbl.Size = new System.Drawing.Size(55, EX_CSV_DGV_ROW);
+			this.Top_Ver_lbl.Size = new System.Drawing.Size(55, 20);
 			this.Top_Ver_lbl.TabIndex = 6;
 			this.Top_Ver_lbl.Text = "1.01";
 			this.Top_Ver_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -3096,7 +3096,7 @@ namespace view_brimeFen
 			this.Deb_Manual_gb.Controls.Add(this.Deb_Manu_Init_bt);
 			this.Deb_Manual_gb.Enabled = false;
 			this.Deb_Manual_gb.ForeColor = System.Drawing.Color.Teal;
-			this.Deb_Manual_gb.Location = new System.Drawing.Point(15, DEB_PANEL_MIN);
+			this.Deb_Manual_gb.Location = new System.Drawing.Point(15, 62);
 			this.Deb_Manual_gb.Name = "Deb_Manual_gb";
 			this.Deb_Manual_gb.Size = new System.Drawing.Size(253, 106);
 			this.Deb_Manual_gb.TabIndex = 3;

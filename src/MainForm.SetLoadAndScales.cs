@@ -315,7 +315,7 @@ namespace view_brimeFen {
             int ypos = 16;
             int xwdh = 800;
             int ywdh = 425;
-            int epos = EX_CSV_DGV_ROW;
+            int epos = 20;
             if (0 < wddf) {
                 xwdh += wddf;
             }
@@ -340,8 +340,8 @@ namespace view_brimeFen {
             }
             // volt && curr
             if (s_LG_WaveChk[1] && s_LG_WaveChk[2]) {
-                // Voltage and current share the remaining height equally, with a gap of
-                // EX_CSV_DGV_ROW between them.
+                // Voltage and current share the remaining height equally, with a gap of epos
+                // (20 px) between them.
                 int sywdh = (ywdh - ypos - epos) / 2;
                 Gr_WaveformRange(1, xpos, xwdh, ypos, sywdh);
                 Gr_WaveformRange(2, xpos, xwdh, ypos + sywdh + epos, sywdh);
@@ -703,7 +703,7 @@ namespace view_brimeFen {
 
         private bool Gr_Val_CoffMinDiva(int yw, int sa, int coff, ref double ydiv) {
             if ((sa % coff) != 0) { return false; }
-            ydiv = (double)(coff / ((yw == 1) ? EX_CSV_DGV_ROW : 5));
+            ydiv = (double)(coff / ((yw == 1) ? 20 : 5));
             return true;
         }
 
