@@ -568,8 +568,8 @@ namespace view_brimeFen
             // Modes other than 0 and 1 show nothing.
             switch( mode )
             {
-              case 0: System.Windows.Forms.MessageBox.Show( msg, this.Text, System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Error );/* エラー*/ break ;
-              case 1: System.Windows.Forms.MessageBox.Show( msg, this.Text, System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Exclamation );break ;
+              case MSG_BOX_ERROR: System.Windows.Forms.MessageBox.Show( msg, this.Text, System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Error );/* エラー*/ break ;
+              case MSG_BOX_EXCLA: System.Windows.Forms.MessageBox.Show( msg, this.Text, System.Windows.Forms.MessageBoxButtons.OK , System.Windows.Forms.MessageBoxIcon.Exclamation );break ;
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace view_brimeFen
             catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
-                Disp_Message( 0 , ee.Message ) ;
+                Disp_Message( MSG_BOX_ERROR , ee.Message ) ;
             }
         }
         //  連続測定２
@@ -1059,7 +1059,7 @@ namespace view_brimeFen
             catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
-                Disp_Message( 0 , ee.Message ) ;
+                Disp_Message( MSG_BOX_ERROR , ee.Message ) ;
             }
         }
 
@@ -1166,7 +1166,7 @@ namespace view_brimeFen
             catch( Exception ee )
             {
                 if( sw != null ){ sw.Close(); }
-                Disp_Message( 0 , ee.Message ) ;
+                Disp_Message( MSG_BOX_ERROR , ee.Message ) ;
             }
 
         }

@@ -267,9 +267,8 @@ namespace view_brimeFen
 
         private void DF_CsvFiles_dgv_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key codes 38 and 40 are the up and down arrows, which move the selected row without
-            // a click.
-            if (e.KeyValue == 38 || e.KeyValue == 40) DF_Update_CsvFileInfo(false);
+            // The up and down arrows move the selected row without a click.
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) DF_Update_CsvFileInfo(false);
         }
 
         // ObhNbN
@@ -336,7 +335,7 @@ namespace view_brimeFen
             s_Gr_StPos = s_Gr_EnPos = 0;
             LG_Update_Wave_chk();
             LG_Update_Hscl_rd();
-            tabControl1.SelectedIndex = 1;
+            tabControl1.SelectedIndex = TOP_TAB_DSP;
         }
 
         //========================================

@@ -79,7 +79,7 @@ namespace view_brimeFen
             {
                 if (wp != null)
                     wp.Close();
-                Disp_Message(0, ee.Message);
+                Disp_Message(MSG_BOX_ERROR, ee.Message);
             }
 
             return;

@@ -375,7 +375,7 @@ namespace view_brimeFen
             s_LG_Start_OffSec   = -1; // 測定開始時間の初期化
 
             int wp=fname.LastIndexOf(@"\");
-            s_Ret_CsvFile = 0;
+            s_Ret_CsvFile = CSV_SUCCESS;
             Load_CsvFile(s_Ex_CsvLdName, true);
 
             // LOGGER タブ関係データ表示の更新
@@ -398,7 +398,7 @@ namespace view_brimeFen
             LG_Update_Wave_chk();          // 描画開始
             LG_Update_Hscl_rd();
             LG_Enb_RandomMode();
-            tabControl1.SelectedIndex = 1;
+            tabControl1.SelectedIndex = TOP_TAB_DSP;
         }
 
         //===========================================================================
@@ -925,7 +925,7 @@ namespace view_brimeFen
             LG_Update_Hscl_rd();
 
             Gr_Drow_WaveData();
-            tabControl1.SelectedIndex = 1;
+            tabControl1.SelectedIndex = TOP_TAB_DSP;
         }
         #endregion
 
@@ -1009,7 +1009,7 @@ namespace view_brimeFen
                 {
                     wp.Close();
                 }
-                Disp_Message(0, err.Message);
+                Disp_Message(MSG_BOX_ERROR, err.Message);
             }
         }
 
@@ -1227,7 +1227,7 @@ namespace view_brimeFen
                 {
                     wp.Close();
                 }
-                Disp_Message(0, er.Message);  // messageBox
+                Disp_Message(MSG_BOX_ERROR, er.Message);  // messageBox
                 // -1 tells the caller that the split failed; files written before the error stay
                 // on disk.
                 wno   = -1;

@@ -201,7 +201,7 @@ namespace view_brimeFen
                 f       = new StreamWriter(fname, false, Encoding.UTF8);
                 // Header line. Read_StgFile matches it against SOFTWARE_NAME and keeps the third
                 // field as the read version.
-                f.WriteLine("view_brimeFen" + "\t" + "1.02" + "\t" + s_CsvVersion);
+                f.WriteLine(SOFTWARE_NAME + "\t" + SOFTWARE_VER + "\t" + s_CsvVersion);
                 f.WriteLine("DFSF" + "\t" + "0" + "\t" + s_DF_SelFolder.ToString());
                 // The loop index is written as the second field, so Read_StgFile puts each name
                 // back into the same folder box.
@@ -308,10 +308,8 @@ namespace view_brimeFen
             {
                 if (rp != null) rp.Close();
                 if (fs != null) fs.Close();
-                // s_Ret_CsvFile codes set here and in Read_Chk_CsvFile: 1 is not this CSV type, 2
-                // is a version mismatch, 3 is a read error.
-                s_Ret_CsvFile   = 3;
-                Disp_Message(0, ee.Message);
+                s_Ret_CsvFile   = CSV_ERR_CONV;
+                Disp_Message(MSG_BOX_ERROR, ee.Message);
                 rt  = false;
             }
             return rt;
@@ -337,12 +335,12 @@ namespace view_brimeFen
                     }
                     else
                     {
-                        s_Ret_CsvFile   = 2;
+                        s_Ret_CsvFile   = CSV_ERR_VER;
                         return false;
                     }
                 }
             }
-            s_Ret_CsvFile   = 1;
+            s_Ret_CsvFile   = CSV_FAILE;
             return false;
         }
 
@@ -451,7 +449,7 @@ namespace view_brimeFen
             {
                 if (rp != null) rp.Close();
                 if (fs != null) fs.Close();
-                Disp_Message(0, ee.Message);
+                Disp_Message(MSG_BOX_ERROR, ee.Message);
                 rt  = false;
             }
             return rt;
@@ -493,7 +491,7 @@ namespace view_brimeFen
             try
             {
                 fs      = new StreamWriter(fname, false, Encoding.UTF8);
-                fs.WriteLine("view_brimeFen" + "\t" + "1.02" + "\t" + s_CsvVersion);
+                fs.WriteLine(SOFTWARE_NAME + "\t" + SOFTWARE_VER + "\t" + s_CsvVersion);
                 fs.WriteLine("LGMT\t0\t" + Get_Bool2Str(LG_Mouse_Time_chk.Checked));
                 fs.Close();
             }

@@ -49,7 +49,7 @@ namespace view_brimeFen {
             int pbmax = en - st + 1;
             if (10 < pbmax) { pbmax = 10; }
             s_PsDat.Csv_HeaderSet(0, s_LG_CsvFileHead);
-            s_Ret_CsvFile = 0;
+            s_Ret_CsvFile = CSV_SUCCESS;
             int pb = pbmax;
             while (st <= en) {
                 LG_LoadStatus_Bar(pb, pbmax);
@@ -76,9 +76,9 @@ namespace view_brimeFen {
 
         private void LG_LoadResult() {
             switch (s_Ret_CsvFile) {
-                case 1: { Top_FileKinds_lbl.Text = "csvファイル違い"; break; }
-                case 2: { Top_FileKinds_lbl.Text = "バージョン未対応"; break; }
-                case 3: { Top_FileKinds_lbl.Text = "変換失敗"; break; }
+                case CSV_FAILE: { Top_FileKinds_lbl.Text = "csvファイル違い"; break; }
+                case CSV_ERR_VER: { Top_FileKinds_lbl.Text = "バージョン未対応"; break; }
+                case CSV_ERR_CONV: { Top_FileKinds_lbl.Text = "変換失敗"; break; }
                 default: { return; }
             }
             Top_FileKinds_lbl.ForeColor = Color.Red;
@@ -95,7 +95,7 @@ namespace view_brimeFen {
             if (ln < 0) { ln = 0; }
             // The bar on the first tab is used when that tab is shown; otherwise the graph tab's
             // bar is used.
-            if (tabControl1.SelectedIndex == 0) {
+            if (tabControl1.SelectedIndex == TOP_TAB_SEL) {
                 DF_CsvLoad_pgb.Maximum = pbmax;
                 DF_CsvLoad_pgb.Value = pbmax;
                 DF_CsvLoad_pgb.Value = ln;

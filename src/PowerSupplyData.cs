@@ -79,13 +79,13 @@ namespace view_brimeFen
         public string g_CsvInfo_StartDt = "";   // CSVファイル情報,開始日時
         public string g_CsvInfo_SaveSec = "";   // CSVファイル情報,保存間隔[s]
 
-        public double[] g_MsLog_Cycl = new double[1000000];    // DEBUGログ取得データ,Cycle(Seq-mode serice)
-        public double[] g_MsLog_Volt = new double[1000000];    // DEBUGログ取得データ,Voltage(v)
-        public double[] g_MsLog_Curr = new double[1000000];    // DEBUGログ取得データ,Current(A)
-        public int[] g_MsLog_Pat = new int[1000000];       // DEBUGログ取得データ,Pattern(Cyc)
-        public int[] g_MsLog_Sec = new int[1000000];       // DEBUGログ取得データ,Elapse時間(秒)
-        public int[] g_MsLog_Hex = new int[1000000];       // DEBUGログ取得データ,Status(Hex:No bits)
-        public string[] g_MsLog_Rem = new string[1000000];    // DEBUGログ取得データ,Remarks
+        public double[] g_MsLog_Cycl = new double[MainForm.RING_MLOG_SIZE];    // DEBUGログ取得データ,Cycle(Seq-mode serice)
+        public double[] g_MsLog_Volt = new double[MainForm.RING_MLOG_SIZE];    // DEBUGログ取得データ,Voltage(v)
+        public double[] g_MsLog_Curr = new double[MainForm.RING_MLOG_SIZE];    // DEBUGログ取得データ,Current(A)
+        public int[] g_MsLog_Pat = new int[MainForm.RING_MLOG_SIZE];       // DEBUGログ取得データ,Pattern(Cyc)
+        public int[] g_MsLog_Sec = new int[MainForm.RING_MLOG_SIZE];       // DEBUGログ取得データ,Elapse時間(秒)
+        public int[] g_MsLog_Hex = new int[MainForm.RING_MLOG_SIZE];       // DEBUGログ取得データ,Status(Hex:No bits)
+        public string[] g_MsLog_Rem = new string[MainForm.RING_MLOG_SIZE];    // DEBUGログ取得データ,Remarks
 
         // 試験条件
         public string g_Tst_CsvOutL = "";   // 試験条件,試験概要
