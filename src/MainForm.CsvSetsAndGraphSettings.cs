@@ -436,7 +436,7 @@ namespace view_brimeFen
             // Index 0 is the cycle view, which has no range choice, so only 1 and 2 are reset.
             for (int n = 1; n < 3; n++)
             {
-                s_LG_WaveRng[n] = 0;
+                s_LG_WaveRng[n] = LG_WAVE_AUTO;
                 s_LG_Wave_rb[n, s_LG_WaveRng[n]].Checked = true;
             }
 
@@ -445,7 +445,7 @@ namespace view_brimeFen
             LG_Curr_Fix_Lo_txt.Text = LG_Curr_Sel_Lo_txt.Text = "0";
             LG_Curr_Fix_Hi_txt.Text = LG_Curr_Sel_Hi_txt.Text = "1";
 
-            s_LG_rd_Hscl = 0;              //  ܂Ŏ\ 4
+            s_LG_rd_Hscl = LG_TIME_ALL;              //  ܂Ŏ\ 4
             LG_Hscl_All_rd.Checked = true;
             LG_Hscl_Unit_S_rd.Checked = true; //  PʁF   5
             LG_Hscl_New_txt.Text = LG_Hscl_Sel_txt.Text = "1:00";
@@ -487,7 +487,7 @@ namespace view_brimeFen
             // A selected-range span is not kept; the view falls back to showing all data.
             if (LG_Hscl_Sel_rd.Checked)
             {  //  wԁѕ\l̍X V.1.12
-                s_LG_rd_Hscl = 0;
+                s_LG_rd_Hscl = LG_TIME_ALL;
                 LG_Hscl_All_rd.Checked = true;
             }
             LG_Update_Wave_chk();
@@ -532,9 +532,9 @@ namespace view_brimeFen
             s_LG_WaveChk[1] = LG_Volt_Mini_bt.Enabled = LG_Wave_Volt_chk.Checked;
             s_LG_WaveChk[2] = LG_Curr_Mini_bt.Enabled = LG_Wave_Curr_chk.Checked;
 
-            s_LG_WaveRng[0] = 0;
-            s_LG_WaveRng[1] = (LG_Volt_Auto_rb.Checked) ? 0 : (LG_Volt_Fix_rb.Checked) ? 1 : 2;
-            s_LG_WaveRng[2] = (LG_Curr_Auto_rb.Checked) ? 0 : (LG_Curr_Fix_rb.Checked) ? 1 : 2;
+            s_LG_WaveRng[0] = LG_WAVE_AUTO;
+            s_LG_WaveRng[1] = (LG_Volt_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Volt_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
+            s_LG_WaveRng[2] = (LG_Curr_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Curr_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
 
             s_Gr_Update = true;  //  XVv
         }
@@ -580,12 +580,12 @@ namespace view_brimeFen
 
             switch (s_LG_rd_Hscl)
             {
-                case 0:  // \͐   Zbg Gʒu
+                case LG_TIME_ALL:  // \͐   Zbg Gʒu
                     // Shows at most the last RING_MLOG_SIZE samples, e.g. 1200 samples with a ring
                     // of 1000 starts at 200.
                     s_Gr_StPos = (RING_MLOG_SIZE < s_Gr_DatCnt) ? s_Gr_DatCnt - RING_MLOG_SIZE : 0;
                     break;
-                case 1:  //  Ԏw뎞
+                case LG_TIME_NEW:  //  Ԏw뎞
                     // Seconds divided by the sample span, plus one, gives the sample count, e.g.
                     // 3600 s at a 60 s span gives 61.
                     int span2 = s_LG_Hscl_dat[1] / span + 1;  //  `N
@@ -616,21 +616,21 @@ namespace view_brimeFen
 
         private void LG_Update_Hscl_rd()
         {
-            s_LG_rd_Hscl = 0;
-            if (LG_Hscl_New_rd.Checked) s_LG_rd_Hscl = 1;
-            if (LG_Hscl_Sel_rd.Checked) s_LG_rd_Hscl = 2;
+            s_LG_rd_Hscl = LG_TIME_ALL;
+            if (LG_Hscl_New_rd.Checked) s_LG_rd_Hscl = LG_TIME_NEW;
+            if (LG_Hscl_Sel_rd.Checked) s_LG_rd_Hscl = LG_TIME_SEL;
             LG_Hscl_Mini_bt.Enabled = LG_Hscl_Sel_rd.Checked;
 
-            s_LG_rd_Unit = 0;
-            if (LG_Hscl_Unit_H_rd.Checked) s_LG_rd_Unit = 1;
-            if (LG_Hscl_Unit_D_rd.Checked) s_LG_rd_Unit = 2;
+            s_LG_rd_Unit = LG_TIME_HM;
+            if (LG_Hscl_Unit_H_rd.Checked) s_LG_rd_Unit = LG_TIME_DHM;
+            if (LG_Hscl_Unit_D_rd.Checked) s_LG_rd_Unit = LG_TIME_MDHM;
 
             s_Gr_Update = true;  //  XVv
         }
 
         private void LG_Set_Hscl_SEL()
         {
-            s_LG_rd_Hscl = 2;
+            s_LG_rd_Hscl = LG_TIME_SEL;
             LG_Hscl_Sel_rd.Checked = true;
             LG_Hscl_Mini_bt.Enabled = true;  //  sI
         }
@@ -688,7 +688,7 @@ namespace view_brimeFen
 
             // The target slot is taken from the control name: "Fix" gives the fixed pair (1),
             // otherwise the selected pair (2).
-            int sel = (0 < txt.Name.IndexOf("Fix")) ? 1 : 2;
+            int sel = (0 < txt.Name.IndexOf("Fix")) ? LG_WAVE_FIX : LG_WAVE_SEL;
 
             if (0 < txt.Name.IndexOf("Volt")) LG_SetLim_Txt2mem(1, sel);
             if (0 < txt.Name.IndexOf("Curr")) LG_SetLim_Txt2mem(2, sel);
@@ -698,15 +698,15 @@ namespace view_brimeFen
         {
             for (int n = 1; n < 3; n++)
             {
-                LG_SetLim_Txt2mem(n, 1);
-                LG_SetLim_Txt2mem(n, 2);
+                LG_SetLim_Txt2mem(n, LG_WAVE_FIX);
+                LG_SetLim_Txt2mem(n, LG_WAVE_SEL);
             }
         }
 
         private void LG_SetLim_Txt2mem(int vw, int sel)
         {
-            int lo = (sel == 1) ? 0 : 2;   //  10
-            int hi = (sel == 1) ? 1 : 3;   //  10
+            int lo = (sel == LG_WAVE_FIX) ? LG_INP_FIX_LO : LG_INP_SEL_LO;   //  10
+            int hi = (sel == LG_WAVE_FIX) ? LG_INP_FIX_HI : LG_INP_SEL_HI;   //  10
 
             if (1 <= vw && vw <= 2)
             {
@@ -806,7 +806,7 @@ namespace view_brimeFen
         {
             s_LG_Hscl_dat[1] = OP_Get_Hm2s(LG_Hscl_New_txt.Text);    //  Nꍇ
             s_LG_Hscl_dat[2] = (s_PsDat.g_MsLog_Rand) ? OP_Get_MemWidth(LG_Hscl_Sel_txt.Text) : OP_Get_Hm2s(LG_Hscl_Sel_txt.Text);
-            if (s_LG_rd_Hscl != 0) s_Gr_Update = true;  //  XV
+            if (s_LG_rd_Hscl != LG_TIME_ALL) s_Gr_Update = true;  //  XV
         }
 
         private int OP_Get_Hm2m(String dat)  //  v qԂ  eLXg48ɂ
@@ -894,13 +894,13 @@ namespace view_brimeFen
             if (lo < ml) lo = ml;
             if (mh < hi) hi = mh;
 
-            s_LG_InpLim_txt[vw, 2].Text = Get_FloatStr2Short(lo.ToString(form));
-            s_LG_InpLim_txt[vw, 3].Text = Get_FloatStr2Short(hi.ToString(form));
+            s_LG_InpLim_txt[vw, LG_INP_SEL_LO].Text = Get_FloatStr2Short(lo.ToString(form));
+            s_LG_InpLim_txt[vw, LG_INP_SEL_HI].Text = Get_FloatStr2Short(hi.ToString(form));
             // The padded range is stored as the selected range and that radio button is checked,
             // so the graph uses it straight away.
-            s_LG_WaveRng[vw] = 2;
+            s_LG_WaveRng[vw] = LG_WAVE_SEL;
             s_LG_Wave_rb[vw, s_LG_WaveRng[vw]].Checked = true;  //  rݒ
-            LG_SetLim_Txt2mem(vw, 2);   //  mݒ
+            LG_SetLim_Txt2mem(vw, LG_WAVE_SEL);   //  mݒ
         }
 
         //========================================
@@ -954,7 +954,7 @@ namespace view_brimeFen
                 s_LG_Hscl_dat[2] = tt * 60;
             }
 
-            if (s_LG_rd_Hscl == 2)
+            if (s_LG_rd_Hscl == LG_TIME_SEL)
             { //  IIA  V.1.12
                 LG_Set_ViewMem();
                 s_Gr_Update = true;  //  XV

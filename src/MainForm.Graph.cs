@@ -21,7 +21,7 @@ namespace view_brimeFen
 
         // Unit 2 labels the axis with the calendar time counted from s_Lg_TopDate, not with an
         // elapsed time.
-        if (s_LG_rd_Unit == 2) {
+        if (s_LG_rd_Unit == LG_TIME_MDHM) {
             DateTime dt = s_Lg_TopDate.AddSeconds(xa);
             return (dt.ToString("MM/dd_HH:mm:ss"));
         }
@@ -33,7 +33,7 @@ namespace view_brimeFen
         int mi = xa / 60;
         int hh = xa % 60;
 
-        if (s_LG_rd_Unit == 0) {
+        if (s_LG_rd_Unit == LG_TIME_HM) {
             return (mi.ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00"));
         }
 
@@ -606,16 +606,16 @@ namespace view_brimeFen
             string mye = Get_FloatStr2Short(ye.ToString(ff));
             // A zero-height range selection leaves the limits alone. A pan always writes them.
             if (move || mys != mye) {
-                s_LG_InpLim_txt[s_Gr_MouVw, 2].Text = mys;
-                s_LG_InpLim_txt[s_Gr_MouVw, 3].Text = mye;
+                s_LG_InpLim_txt[s_Gr_MouVw, LG_INP_SEL_LO].Text = mys;
+                s_LG_InpLim_txt[s_Gr_MouVw, LG_INP_SEL_HI].Text = mye;
                 // Add(2021/01/14)
-                if (s_LG_WaveRng[s_Gr_MouVw] != 2) {
+                if (s_LG_WaveRng[s_Gr_MouVw] != LG_WAVE_SEL) {
                     // Writing the limits switches the view to manual range mode (2), so the typed
                     // values take effect.
-                    s_LG_WaveRng[s_Gr_MouVw] = 2;
-                    s_LG_Wave_rb[s_Gr_MouVw, 2].Checked = true;
+                    s_LG_WaveRng[s_Gr_MouVw] = LG_WAVE_SEL;
+                    s_LG_Wave_rb[s_Gr_MouVw, LG_WAVE_SEL].Checked = true;
                 }
-                LG_SetLim_Txt2mem(s_Gr_MouVw, 2);
+                LG_SetLim_Txt2mem(s_Gr_MouVw, LG_WAVE_SEL);
             }
         }
         // <<<
@@ -628,8 +628,8 @@ namespace view_brimeFen
             if (move) {     // Move
                 // Panning works on the selected span. The span is first copied from the new span
                 // (mode 1), or taken from the current setting, unless mode 2 is already set.
-                if (s_LG_rd_Hscl != 2) {
-                    if (s_LG_rd_Hscl == 1) {
+                if (s_LG_rd_Hscl != LG_TIME_SEL) {
+                    if (s_LG_rd_Hscl == LG_TIME_NEW) {
                         LG_Hscl_Sel_txt.Text = LG_Hscl_New_txt.Text;
                         s_LG_Hscl_dat[2] = s_LG_Hscl_dat[1];
                     }

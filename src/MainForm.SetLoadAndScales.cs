@@ -196,12 +196,12 @@ namespace view_brimeFen {
         /// with unit 0, 3725 s gives "1:02:05". With unit 1, 90000 s gives "1_1:00:00".
         /// </summary>
         private string Gr_InfoTime(int sec) {
-            if (s_LG_rd_Unit == 2) { return s_PsDat.g_MsNow_Dtm.AddSeconds(sec).ToString("MM/dd_HH:mm:ss"); }
+            if (s_LG_rd_Unit == LG_TIME_MDHM) { return s_PsDat.g_MsNow_Dtm.AddSeconds(sec).ToString("MM/dd_HH:mm:ss"); }
             int ss = sec % 60;
             sec /= 60;
             int mm = sec / 60;
             int hh = sec % 60;
-            if (s_LG_rd_Unit == 0) {
+            if (s_LG_rd_Unit == LG_TIME_HM) {
                 return mm.ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00");
             }
             else {
@@ -227,7 +227,7 @@ namespace view_brimeFen {
             s_Gr_VwSec = s_Gr_DatSec;
             s_Gr_VwMem = s_Gr_DatMem % RING_MLOG_SIZE;
             switch (s_LG_rd_Hscl) {
-                case 1: {
+                case LG_TIME_NEW: {
                     // The fixed width in seconds is converted to records, plus one so both ends
                     // are included. For example, 3600 s at 60 s per record gives 61 records,
                     // clipped to the data count and the ring size.
@@ -242,7 +242,7 @@ namespace view_brimeFen {
                     s_Gr_VwMem = s_Gr_DatMem % RING_MLOG_SIZE;
                     break;
                 }
-                case 2: {
+                case LG_TIME_SEL: {
                     // A selection that starts past the end of the data is dropped.
                     if (s_Gr_ViewCnt <= s_Gr_StPos) { s_Gr_StPos = s_Gr_EnPos = 0; }
                     if (s_Gr_StPos < s_Gr_EnPos) {
@@ -364,14 +364,14 @@ namespace view_brimeFen {
         /// </summary>
         private void Gr_Range_MinMax(int vw) {
             switch (s_LG_WaveRng[vw]) {
-                case 1: {
-                    s_Gr_Ymin[vw] = s_LG_InpLim_dat[vw, 0];
-                    s_Gr_Ymax[vw] = s_LG_InpLim_dat[vw, 1];
+                case LG_WAVE_FIX: {
+                    s_Gr_Ymin[vw] = s_LG_InpLim_dat[vw, LG_INP_FIX_LO];
+                    s_Gr_Ymax[vw] = s_LG_InpLim_dat[vw, LG_INP_FIX_HI];
                     break;
                 }
-                case 2: {
-                    s_Gr_Ymin[vw] = s_LG_InpLim_dat[vw, 2];
-                    s_Gr_Ymax[vw] = s_LG_InpLim_dat[vw, 3];
+                case LG_WAVE_SEL: {
+                    s_Gr_Ymin[vw] = s_LG_InpLim_dat[vw, LG_INP_SEL_LO];
+                    s_Gr_Ymax[vw] = s_LG_InpLim_dat[vw, LG_INP_SEL_HI];
                     break;
                 }
                 default: {
@@ -539,9 +539,9 @@ namespace view_brimeFen {
             // x:ラベル表示
             if (xlbl) {
                 switch (s_LG_rd_Unit) {
-                    case 0: { str = "経過時間 [h:m]"; break; }
-                    case 1: { str = "経過時間 [D_h:m]"; break; }
-                    case 2: { str = "日時 [M/D_h:m]"; break; }
+                    case LG_TIME_HM: { str = "経過時間 [h:m]"; break; }
+                    case LG_TIME_DHM: { str = "経過時間 [D_h:m]"; break; }
+                    case LG_TIME_MDHM: { str = "日時 [M/D_h:m]"; break; }
                     default: { str = ""; break; }
                 }
                 if (s_PsDat.g_MsLog_Rand) {
@@ -815,7 +815,7 @@ namespace view_brimeFen {
             // In date mode the start becomes seconds since midnight, so ticks align with clock
             // time. s_Lg_TopDate keeps that midnight for the labels.
             int fsec = s_Gr_VwSec + s_LG_Start_OffSec;
-            if (s_LG_rd_Unit == 2) {
+            if (s_LG_rd_Unit == LG_TIME_MDHM) {
                 DateTime rtm = s_PsDat.g_MsNow_Dtm.AddSeconds(fsec);
                 s_Lg_TopDate = new DateTime(rtm.Year, rtm.Month, rtm.Day, 0, 0, 0);
                 fsec = rtm.Hour * 3600 + rtm.Minute * 60 + rtm.Second;
@@ -835,7 +835,7 @@ namespace view_brimeFen {
             int xdiv = 1;
             int svdv = (int)spos - (int)sposd;
             // 送り
-            int siz = (s_LG_rd_Unit == 0) ? Gr_Tm_CalcHourDiva(svdv, ref xdiv) : Gr_Tm_CalcDayDiva(svdv, ref xdiv);
+            int siz = (s_LG_rd_Unit == LG_TIME_HM) ? Gr_Tm_CalcHourDiva(svdv, ref xdiv) : Gr_Tm_CalcDayDiva(svdv, ref xdiv);
             double dotw = width / spos;
             // 開始(初回数値)
             int svdh = xdiv / (siz + 1);
@@ -891,13 +891,13 @@ namespace view_brimeFen {
         /// </summary>
         private string Gr_Tm_Xaxis_mm(int off, double tm) {
             int fsec = (int)(tm + 0.5) + off;
-            if (s_LG_rd_Unit == 2) {
+            if (s_LG_rd_Unit == LG_TIME_MDHM) {
                 return s_Lg_TopDate.AddSeconds(fsec).ToString("MM/dd_HH:mm");
             }
             fsec /= 60;
             int fmm = fsec / 60;
             int fhh = fsec % 60;
-            if (s_LG_rd_Unit == 0) {
+            if (s_LG_rd_Unit == LG_TIME_HM) {
                 return fmm.ToString() + ":" + fhh.ToString("00");
             }
             else {
