@@ -12,8 +12,8 @@ namespace view_brimeFen
         private void Deb_CsvSeq_2(int ch, ref PowerSupplyData pdat, ref DateTime dtm, int max)
         {
             bool seq = true;
-            int iii = 0;
-            pdat.Deb_Csv_StartData(ch, ref dtm, seq, iii);
+            int lspan = 0;
+            pdat.Deb_Csv_StartData(ch, ref dtm, seq, lspan);
             pdat.g_ModelName = "PSW-360M160";
             pdat.g_SerialNo = "GJW1501";
             pdat.g_VerNo = "03.29.20240715";

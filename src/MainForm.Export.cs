@@ -969,10 +969,10 @@ namespace view_brimeFen
         {
             // ファイル名等取得
             int     no   = (int)EX_File_St_nud.Minimum;    // 先頭ファイル名の番号
-            string  folder=EX_Get_DatFolder();
-            folder       += EX_Out_FnHead_txt.Text + s_PsDat.g_CsvInfo_Header[0] + no.ToString("D03") + ".csv";
-            folder=SaveDlg_FileName(folder, "csv ファイル (*.csv)|*.csv", "抽出ファイルの作成", s_OutFolder);
-            if(folder=="")
+            string  fname=EX_Get_DatFolder();
+            fname       += EX_Out_FnHead_txt.Text + s_PsDat.g_CsvInfo_Header[0] + no.ToString("D03") + ".csv";
+            fname=SaveDlg_FileName(fname, "csv ファイル (*.csv)|*.csv", "抽出ファイルの作成", s_OutFolder);
+            if(fname=="")
             {
                 return;
             }
@@ -990,7 +990,7 @@ namespace view_brimeFen
             StreamWriter wp    = null;
             try
             {
-                wp = new StreamWriter(folder, false, Encoding.UTF8);
+                wp = new StreamWriter(fname, false, Encoding.UTF8);
                 // The header must come before the data rows; the header's interval line is
                 // rewritten to match the thinned output.
                 Ex_CsvWr_Header(no, Dstr, sec * intv, wp);  // ヘッダ部表記
@@ -998,7 +998,7 @@ namespace view_brimeFen
                 wp.Close();
                 if (open)
                 {
-                    StartProcessRun(folder);
+                    StartProcessRun(fname);
                 }
             }
             catch(Exception err)

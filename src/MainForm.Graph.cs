@@ -28,18 +28,18 @@ namespace view_brimeFen
 
         int ss = xa % 60;
         xa /= 60;
-        // After the division xa is in minutes, so mi holds hours and hh holds minutes within the
-        // hour. For example, 3725 s gives ss 5, mi 1 and hh 2, which shows as "1:02:05".
-        int mi = xa / 60;
-        int hh = xa % 60;
+        // After the division xa is in minutes, so hh holds hours and mi holds minutes within the
+        // hour. For example, 3725 s gives ss 5, hh 1 and mi 2, which shows as "1:02:05".
+        int hh = xa / 60;
+        int mi = xa % 60;
 
         if (s_LG_rd_Unit == LG_TIME_HM) {
-            return (mi.ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00"));
+            return (hh.ToString() + ":" + mi.ToString("00") + ":" + ss.ToString("00"));
         }
 
         // Unit 1 splits the hours into days, e.g. 90000 s gives "1_1:00:00".
-        int dd = mi / 24;
-        return (dd.ToString() + "_" + (mi % 24).ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00"));
+        int dd = hh / 24;
+        return (dd.ToString() + "_" + (hh % 24).ToString() + ":" + mi.ToString("00") + ":" + ss.ToString("00"));
     }
     //-----------------
     //------------------------------------------------ Gr_Tm_Template

@@ -199,13 +199,13 @@ namespace view_brimeFen {
             if (s_LG_rd_Unit == LG_TIME_MDHM) { return s_PsDat.g_MsNow_Dtm.AddSeconds(sec).ToString("MM/dd_HH:mm:ss"); }
             int ss = sec % 60;
             sec /= 60;
-            int mm = sec / 60;
-            int hh = sec % 60;
+            int hh = sec / 60;
+            int mm = sec % 60;
             if (s_LG_rd_Unit == LG_TIME_HM) {
-                return mm.ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00");
+                return hh.ToString() + ":" + mm.ToString("00") + ":" + ss.ToString("00");
             }
             else {
-                return (mm / 24).ToString() + "_" + (mm % 24).ToString() + ":" + hh.ToString("00") + ":" + ss.ToString("00");
+                return (hh / 24).ToString() + "_" + (hh % 24).ToString() + ":" + mm.ToString("00") + ":" + ss.ToString("00");
             }
         }
 
@@ -895,13 +895,13 @@ namespace view_brimeFen {
                 return s_Lg_TopDate.AddSeconds(fsec).ToString("MM/dd_HH:mm");
             }
             fsec /= 60;
-            int fmm = fsec / 60;
-            int fhh = fsec % 60;
+            int fhh = fsec / 60;
+            int fmm = fsec % 60;
             if (s_LG_rd_Unit == LG_TIME_HM) {
-                return fmm.ToString() + ":" + fhh.ToString("00");
+                return fhh.ToString() + ":" + fmm.ToString("00");
             }
             else {
-                return (fmm / 24).ToString() + "_" + (fmm % 24).ToString() + ":" + fhh.ToString("00");
+                return (fhh / 24).ToString() + "_" + (fhh % 24).ToString() + ":" + fmm.ToString("00");
             }
         }
     }
