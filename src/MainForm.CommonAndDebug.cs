@@ -621,7 +621,6 @@ namespace view_brimeFen
             // A double-click on the version label shows or hides the debug panel.
             bool flg = Not_BoolFlag( Top_DebugPanel_gb.Visible ) ; 
             Top_DebugPanel_gb.Visible = flg ; 
-            Top_DebugPanel_gb.Visible = flg ; 
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace view_brimeFen
                     pdat.b_Seq_NowNo = 1;
                     pdat.g_Now_MsVolt = 5;
                     pdat.g_Now_MsCurr = 1;
-                    pdat.g_Now_MsCode = 100 + 180;
+                    pdat.g_Now_MsCode = 280;
                     // With span 60, the 60 rows cover 3600 time units for this step.
                     Deb_CsvLoopDat(60, 60, 1, ref pdat, ref wp, seq);
 

@@ -157,7 +157,7 @@ namespace view_brimeFen
             s_Ex_Vsb_Init        = false;
 
             // スクロールバーの表示による初期値の更新は、 EX_CsvData_vsb_ValueChanged では無視する
-            EX_CsvData_vsb.Visible = ((ed - st) < s_Ex_CsvDgv_Max) ? false : true;
+            EX_CsvData_vsb.Visible = s_Ex_CsvDgv_Max <= (ed - st);
             EX_Update_CsvDgv();
             return;
         }
@@ -356,7 +356,7 @@ namespace view_brimeFen
             string rStr = OpenDlg_FileName(s_Ex_CsvLdName, 
                               "csv ファイル (*.csv)|*.csv",
                               "csv ファイルを開く",
-                              @s_OutFolder);
+                              s_OutFolder);
             if (rStr != "")
             {
                 EX_CsvFileLoad(rStr);
@@ -547,7 +547,7 @@ namespace view_brimeFen
         private void EX_Load_St_txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             TextBox tb = (TextBox)sender;
-            int     kc = (int)e.KeyChar;
+            int     kc = e.KeyChar;
 
             if (kc == '\r')
             {
@@ -757,7 +757,7 @@ namespace view_brimeFen
         private void EX_Load_Num_txt_KeyPress(object sender, KeyPressEventArgs e)
         {
             TextBox tb = (TextBox)sender;
-            int     kc = (int)e.KeyChar;
+            int     kc = e.KeyChar;
 
             if (kc == '\r')
             {

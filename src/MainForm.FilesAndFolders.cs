@@ -23,7 +23,7 @@ namespace view_brimeFen
             int     k   = 0;
             // The index field only matters for DFNM, where it picks the folder box. Every other
             // key is saved with index 0. If the index is not a number, k stays 0.
-            _ = int.TryParse(st[1], out k);
+            int.TryParse(st[1], out k);
             string  s   = st[2].Trim();
 
             switch (st[0])
@@ -180,9 +180,9 @@ namespace view_brimeFen
             int     nyy     = 2025;
             int     nmm     = 1;
             int     ndd     = 1;
-            _ = int.TryParse(dat.Substring(0,4), out nyy);
-            _ = int.TryParse(dat.Substring(4,2), out nmm);
-            _ = int.TryParse(dat.Substring(6,2), out ndd);
+            int.TryParse(dat.Substring(0,4), out nyy);
+            int.TryParse(dat.Substring(4,2), out nmm);
+            int.TryParse(dat.Substring(6,2), out ndd);
             dtp.Value       = new DateTime(nyy, nmm, ndd); 
         }
         #endregion
@@ -631,7 +631,7 @@ namespace view_brimeFen
             {
                 // The selected folder's path box is locked so its path cannot be edited while it
                 // is in use.
-                s_DF_Folder_Txt[ii].Enabled = (s_DF_SelFolder == ii) ? false : true;
+                s_DF_Folder_Txt[ii].Enabled = s_DF_SelFolder != ii;
             }
         }
 

@@ -84,7 +84,7 @@ namespace view_brimeFen
         // Six divisions, e.g. mantissa 12 or 18, are doubled to 12. They are still reported as not
         // matching.
         if (grid_div == 6) {
-            div = (double)(grid_div * 2);
+            div = grid_div * 2;
             return false;
         }
 
@@ -302,7 +302,7 @@ namespace view_brimeFen
         Graph_PenSet(pen, cor);
 
         double xpos = 0;
-        double tcoff = (double)s_Gr_DatCoff;
+        double tcoff = s_Gr_DatCoff;
         int xprv = 0;
         int xnxt = 0;
         int ylin = 0;
@@ -371,8 +371,8 @@ namespace view_brimeFen
             return;
         }
 
-        s_Gr_MouXs = (double)e.X;
-        s_Gr_MouYs = (double)e.Y;
+        s_Gr_MouXs = e.X;
+        s_Gr_MouYs = e.Y;
 
         // Bit 0 allows the value axis to change and bit 1 allows the time axis. 3 means both axes.
         s_Gr_MouEnb = (LG_Mouse_Data_chk.Checked) ? 1 : 0;
@@ -405,7 +405,7 @@ namespace view_brimeFen
             s_Gr_MouMovYe = s_Gr_Vport[s_Gr_MouRngVw].Get_Pos2Ydat(s_Gr_MouRngYs);
             // The end time is pulled back one sample interval, then both times are shifted from
             // view-relative to absolute seconds.
-            s_Gr_MouMovXe -= (double)s_Gr_DatCoff;
+            s_Gr_MouMovXe -= s_Gr_DatCoff;
 
             s_Gr_MouMovXs += s_Gr_VwSec;
             s_Gr_MouMovXe += s_Gr_VwSec;
@@ -467,8 +467,8 @@ namespace view_brimeFen
     {
         double xs = s_Gr_MouXs;
         double ys = s_Gr_MouYs;
-        double xe = (double)e.X;
-        double ye = (double)e.Y;
+        double xe = e.X;
+        double ye = e.Y;
 
         if (LG_Mouse_Move_rd.Checked) {
             if (s_Gr_MouCnt == 0) {
@@ -493,8 +493,8 @@ namespace view_brimeFen
     {
         double xs = s_Gr_MouXs;
         double ys = s_Gr_MouYs;
-        double xe = (double)e.X;
-        double ye = (double)e.Y;
+        double xe = e.X;
+        double ye = e.Y;
 
         if (!LG_Mouse_Move_rd.Checked) {
             if (s_Gr_BkBmp != null) {
@@ -568,8 +568,8 @@ namespace view_brimeFen
             double mvXs = (xe - xs);
             double mvYs = (ye - ys);
             if (1 < s_LG_MouseMove) {
-                mvXs *= (double)(s_LG_MouseMove);
-                mvYs *= (double)(s_LG_MouseMove);
+                mvXs *= s_LG_MouseMove;
+                mvYs *= s_LG_MouseMove;
             }
             xs = s_Gr_MouMovXs - mvXs;
             xe = s_Gr_MouMovXe - mvXs;
@@ -742,8 +742,8 @@ namespace view_brimeFen
     //================================================ Graph Draw 
     private void Graph_StringDraw(int xp, int yp, int cor, int angle, int size, string msg)
     {
-        float X = (float)xp;
-        float Y = (float)yp;
+        float X = xp;
+        float Y = yp;
         double theta;
 
         Font font = new Font("MS UI Gothic", size);
@@ -769,7 +769,7 @@ namespace view_brimeFen
             break;
 
         default:
-            s_Gr_BVcont.DrawString(msg, font, Graph_PenColor(cor), (float)xp, (float)yp);
+            s_Gr_BVcont.DrawString(msg, font, Graph_PenColor(cor), xp, yp);
             font.Dispose();
             font = null;
             return;

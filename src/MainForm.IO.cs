@@ -61,7 +61,7 @@ namespace view_brimeFen
         EX_ChkFolder();
 
         // Columns 2 and 3 show only when the log has sequence data.
-        bool enb = (s_PsDat.g_CsvInfo_SeqData) ? true : false;
+        bool enb = s_PsDat.g_CsvInfo_SeqData;
         EX_CsvData_dgv.Columns[2].Visible = enb;
         EX_CsvData_dgv.Columns[3].Visible = enb;
 
@@ -90,14 +90,14 @@ namespace view_brimeFen
         EX_Load_St_HDM_txt.Visible = de;
         EX_Load_Num_Date_dtp.Visible = de;
         EX_Load_Num_HDM_txt.Visible = de;
-        de = (s_PsDat.g_MsLog_Rand) ? false : true;
+        de = !s_PsDat.g_MsLog_Rand;
         EX_Load_Num_lbl.Visible = de;
         EX_Mem_IntV_lbl.Visible = de;
         EX_Load_IntV_lbl.Visible = de;
         EX_File_IntV_lbl.Visible = de;
 
         // Every export and load control needs at least one sample in memory.
-        de = (0 < s_Gr_DatCnt) ? true : false;
+        de = 0 < s_Gr_DatCnt;
         EX_Mem_Out_bt.Enabled = de;
         EX_Load_Out_bt.Enabled = de;
         EX_File_Out_bt.Enabled = de;
@@ -147,17 +147,17 @@ namespace view_brimeFen
     {
         EX_Update_CsvDat();
 
-        EX_Load_St_nud.Value = (Decimal)0;
+        EX_Load_St_nud.Value = 0;
         // Minimum is lowered before Value is set, because a NumericUpDown throws when Value falls
         // outside Minimum to Maximum.
-        EX_File_St_nud.Minimum = (Decimal)0;
-        EX_File_St_nud.Value = (Decimal)0;
-        EX_File_Ed_nud.Minimum = (Decimal)0;
-        EX_File_Ed_nud.Value = (Decimal)0;
+        EX_File_St_nud.Minimum = 0;
+        EX_File_St_nud.Value = 0;
+        EX_File_Ed_nud.Minimum = 0;
+        EX_File_Ed_nud.Value = 0;
 
         if (s_Gr_DatCnt < 1) {
             EX_Load_Total_lbl.Text = "";
-            EX_Load_St_nud.Maximum = (Decimal)0;
+            EX_Load_St_nud.Maximum = 0;
 
             EX_File_StEd_lbl.Text = "";
             EX_Update_TimeStr(true);
@@ -165,7 +165,7 @@ namespace view_brimeFen
         }
 
         EX_Load_Total_lbl.Text = s_Gr_DatCnt.ToString();
-        EX_Load_St_nud.Maximum = (Decimal)(s_Gr_DatCnt - 1);
+        EX_Load_St_nud.Maximum = s_Gr_DatCnt - 1;
 
         EX_File_St_nud.Maximum = LG_StartFile_nud.Maximum;
         // Value is moved before Minimum is raised and after Maximum is set, so each assignment

@@ -432,11 +432,11 @@ namespace view_brimeFen {
             smin = ((long)((min * 100.0) + 0.1));
             smax = ((long)((max * 100.0) + 0.85));
             if (smin == smax) {
-                min = (double)(smin * 0.01); max = (double)(min + 0.01);
+                min = smin * 0.01; max = min + 0.01;
             }
             else {
-                min = (double)(smin * 0.01);
-                max = (double)(smax * 0.01);
+                min = smin * 0.01;
+                max = smax * 0.01;
             }
         }
 
@@ -454,11 +454,11 @@ namespace view_brimeFen {
             smin = ((long)((min * 1000.0) + 0.1));
             smax = ((long)((max * 1000.0) + 0.85));
             if (smin == smax) {
-                min = (double)(smin * 0.001); max = min + 0.001;
+                min = smin * 0.001; max = min + 0.001;
             }
             else {
-                min = (double)(smin * 0.001);
-                max = (double)(smax * 0.001);
+                min = smin * 0.001;
+                max = smax * 0.001;
             }
         }
 
@@ -477,11 +477,11 @@ namespace view_brimeFen {
             smin = ((long)(min));
             smax = ((long)(max + 0.85));
             if (smin == smax) {
-                min = (double)smin; max = min + 1.0;
+                min = smin; max = min + 1.0;
             }
             else {
-                min = (double)(smin);
-                max = (double)(smax);
+                min = smin;
+                max = smax;
             }
         }
 
@@ -499,11 +499,11 @@ namespace view_brimeFen {
             smin = ((long)(min));
             smax = ((long)(max + 0.85));
             if ((smax - smin) < 2) {
-                min = (double)smin; max = min + 2.0;
+                min = smin; max = min + 2.0;
             }
             else {
-                min = (double)(smin);
-                max = (double)(smax);
+                min = smin;
+                max = smax;
             }
         }
 
@@ -697,13 +697,13 @@ namespace view_brimeFen {
         private bool Gr_Val_CoffDiva(int yw, int sa, int coff, ref double ydiv) {
             if ((sa % coff) != 0) { return false; }
             // This is integer division: 70/10 gives 7 and 40/5 gives 8.
-            ydiv = (double)(coff / ((yw == 1) ? 10 : 5));
+            ydiv = coff / ((yw == 1) ? 10 : 5);
             return true;
         }
 
         private bool Gr_Val_CoffMinDiva(int yw, int sa, int coff, ref double ydiv) {
             if ((sa % coff) != 0) { return false; }
-            ydiv = (double)(coff / ((yw == 1) ? 20 : 5));
+            ydiv = coff / ((yw == 1) ? 20 : 5);
             return true;
         }
 
@@ -726,14 +726,14 @@ namespace view_brimeFen {
             int fpos = s_Gr_VwSec;
             // The first tick is aligned to the multiple of xdiv at or below the view start. The
             // tick phase is kept so majors stay on the same absolute numbers when scrolling.
-            double fix = ((one == 0) ? 0.5 : 0) + (((int)(fpos / xdiv)) * xdiv);
-            int svdv = ((int)(fpos / xdiv)) % (siz + 1);
+            double fix = ((one == 0) ? 0.5 : 0) + ((fpos / xdiv) * xdiv);
+            int svdv = (fpos / xdiv) % (siz + 1);
             double spos = fpos;
             xtrs += fpos;
             int sivx = svdv;
             for (double ww = fix; ww < xtrs; ww += xdiv) {
                 if (spos < ww) {
-                    double dot = (((double)(ww) - spos) * dotw);
+                    double dot = ((ww - spos) * dotw);
                     if (sivx == 0) {
                         Graph_DrowLine(vxs + dot, uy, vxs + dot, dy + 6, 11, 9);
                     }
@@ -748,7 +748,7 @@ namespace view_brimeFen {
             sivx = svdv;
             for (double ww = fix; ww <= xtrs; ww += xdiv) {
                 if ((spos <= ww) && (sivx == 0)) {
-                    double dot = (((double)(ww) - spos) * dotw);
+                    double dot = ((ww - spos) * dotw);
                     xctx = ((int)ww).ToString();
                     int wst = (int)(vxs + dot), wlg = (xctx.Length * 4);
                     // A label that would run past the right edge is pulled back inside it.
@@ -775,7 +775,7 @@ namespace view_brimeFen {
         /// </summary>
         private int Gr_Tm_SecDiva(double datw, ref int xdiv) {
             if (19.6 < datw) {
-                string sstr = datw.ToString("E1").ToString();
+                string sstr = datw.ToString("E1");
                 int d0 = int.Parse(sstr.Substring(0, 1));
                 int d2 = int.Parse(sstr.Substring(2, 1));
                 int dd = int.Parse(sstr.Substring(4));
@@ -848,7 +848,7 @@ namespace view_brimeFen {
             // This is the offset of the first tick from the view start, aligned to absolute
             // multiples of xdiv. It may be negative; the ticks before the left edge are skipped by
             // the check against sposd.
-            trs = ((int)(fsec / xdiv)) * xdiv - fsec + ((one == 0) ? 0.5 : 0);
+            trs = (fsec / xdiv) * xdiv - fsec + ((one == 0) ? 0.5 : 0);
             // 送り
             int sivh = 0;
             double ww = trs;

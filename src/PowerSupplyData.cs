@@ -308,7 +308,7 @@ namespace view_brimeFen
 
             // Exactly seven columns in the title row marks sequence data; this flag later decides
             // whether cycle and step are appended on export.
-            g_CsvInfo_SeqData = (tmp_sline.Length == 7) ? true : false;
+            g_CsvInfo_SeqData = tmp_sline.Length == 7;
 
             g_CsvInfo_Header[CSV_HEADER_END - 1] = "#";
             g_CsvInfo_Header[CSV_HEADER_END] = str;
@@ -500,7 +500,7 @@ namespace view_brimeFen
             // A written 0 means random spacing; an unreadable interval keeps the default of 1,
             // since TryParse writes 0 on failure.
             if (!int.TryParse(tmp_sline[3], out g_MsLog_Span)) g_MsLog_Span = 1;
-            g_MsLog_Rand = (g_MsLog_Span == 0) ? true : false ;
+            g_MsLog_Rand = g_MsLog_Span == 0;
         }
 
         // DEBUGログ保存データに追加
