@@ -3,9 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
-using Microsoft.WindowsAPICodePack.Shell;
-using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
-
 
 namespace view_brimeFen
 {

@@ -1,13 +1,9 @@
 // Stand-in for the Windows API Code Pack (Microsoft.WindowsAPICodePack). That library calls the
 // Windows shell through COM, which Mono lacks, and no package registry here serves it. Only what
 // MainForm.SelectDlg_Folder calls is here: the folder picker hands on to Windows Forms'
-// FolderBrowserDialog. The other namespaces exist for the using lines of the program's files.
+// FolderBrowserDialog.
 using System.IO;
 using System.Windows.Forms;
-
-namespace Microsoft.WindowsAPICodePack.Controls { }
-namespace Microsoft.WindowsAPICodePack.Shell { }
-namespace Microsoft.WindowsAPICodePack.Shell.PropertySystem { }
 
 namespace Microsoft.WindowsAPICodePack.Dialogs
 {
