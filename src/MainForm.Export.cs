@@ -979,11 +979,10 @@ namespace view_brimeFen
 
             // 出力ファイルの測定開始時間の取得
             // 記憶している Sec は測定開始からの秒数なので、測定開始時間に加えて出力開始時間を求める
-            int     start= -s_PsDat.g_MsLog_Sec[st];
             // Random-mode logs count in steps of one, otherwise the log span is used; the header
             // interval is this value times intv.
             int     sec  = s_PsDat.g_MsLog_Rand ? 1 : s_PsDat.g_MsLog_Span;
-            DateTime dtm = s_PsDat.g_MsNow_Dtm.AddSeconds(-start);
+            DateTime dtm = s_PsDat.g_MsNow_Dtm.AddSeconds(s_PsDat.g_MsLog_Sec[st]);
             string  Dstr = dtm.ToString("yyyyMMdd_HHmmss");
 
             // データの取得
