@@ -527,14 +527,14 @@ namespace view_brimeFen
 
         private void LG_Update_Wave_chk()
         {
-            s_LG_WaveChk[0] = LG_Wave_Cycl_chk.Checked;
+            s_LG_WaveChk[LG_WAVE_CYCL] = LG_Wave_Cycl_chk.Checked;
 
-            s_LG_WaveChk[1] = LG_Volt_Mini_bt.Enabled = LG_Wave_Volt_chk.Checked;
-            s_LG_WaveChk[2] = LG_Curr_Mini_bt.Enabled = LG_Wave_Curr_chk.Checked;
+            s_LG_WaveChk[LG_WAVE_VOLT] = LG_Volt_Mini_bt.Enabled = LG_Wave_Volt_chk.Checked;
+            s_LG_WaveChk[LG_WAVE_CURR] = LG_Curr_Mini_bt.Enabled = LG_Wave_Curr_chk.Checked;
 
-            s_LG_WaveRng[0] = LG_WAVE_AUTO;
-            s_LG_WaveRng[1] = (LG_Volt_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Volt_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
-            s_LG_WaveRng[2] = (LG_Curr_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Curr_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
+            s_LG_WaveRng[LG_WAVE_CYCL] = LG_WAVE_AUTO;
+            s_LG_WaveRng[LG_WAVE_VOLT] = (LG_Volt_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Volt_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
+            s_LG_WaveRng[LG_WAVE_CURR] = (LG_Curr_Auto_rb.Checked) ? LG_WAVE_AUTO : (LG_Curr_Fix_rb.Checked) ? LG_WAVE_FIX : LG_WAVE_SEL;
 
             s_Gr_Update = true;  //  XVv
         }

@@ -79,10 +79,10 @@ namespace view_brimeFen
                 LG_Wave_Curr_chk.Checked    = Get_Str2Bool(s);
                 break;
             case "LGRV":                  // Rng WaveVolt
-                s_LG_WaveRng[1]             = int.Parse(s);
+                s_LG_WaveRng[LG_WAVE_VOLT]             = int.Parse(s);
                 break;
             case "LGRC":                  // Rng WaveCurr
-                s_LG_WaveRng[2]             = int.Parse(s);
+                s_LG_WaveRng[LG_WAVE_CURR]             = int.Parse(s);
                 break;
             case "LFLV":                  // Volt Fix Lo
                 LG_Volt_Fix_Lo_txt.Text     = s;
@@ -228,8 +228,8 @@ namespace view_brimeFen
                 f.WriteLine("LGWY" + "\t" + "0" + "\t" + Get_Bool2Str(LG_Wave_Cycl_chk.Checked));
                 f.WriteLine("LGWV" + "\t" + "0" + "\t" + Get_Bool2Str(LG_Wave_Volt_chk.Checked));
                 f.WriteLine("LGWC" + "\t" + "0" + "\t" + Get_Bool2Str(LG_Wave_Curr_chk.Checked));
-                f.WriteLine("LGRV" + "\t" + "0" + "\t" + s_LG_WaveRng[1].ToString());
-                f.WriteLine("LGRC" + "\t" + "0" + "\t" + s_LG_WaveRng[2].ToString());
+                f.WriteLine("LGRV" + "\t" + "0" + "\t" + s_LG_WaveRng[LG_WAVE_VOLT].ToString());
+                f.WriteLine("LGRC" + "\t" + "0" + "\t" + s_LG_WaveRng[LG_WAVE_CURR].ToString());
                 f.WriteLine("LFLV" + "\t" + "0" + "\t" + LG_Volt_Fix_Lo_txt.Text);
                 f.WriteLine("LFLC" + "\t" + "0" + "\t" + LG_Curr_Fix_Lo_txt.Text);
                 f.WriteLine("LFHV" + "\t" + "0" + "\t" + LG_Volt_Fix_Hi_txt.Text);

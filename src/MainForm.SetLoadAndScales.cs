@@ -326,30 +326,30 @@ namespace view_brimeFen {
             bool wave_hl = (150 < hgdf);
             int svw = -1;
             // cycl
-            if (s_LG_WaveChk[0] && s_PsDat.g_CsvInfo_SeqData) { svw = 0; }
+            if (s_LG_WaveChk[LG_WAVE_CYCL] && s_PsDat.g_CsvInfo_SeqData) { svw = LG_WAVE_CYCL; }
             // volt
-            if (s_LG_WaveChk[1]) { svw = 1; }
+            if (s_LG_WaveChk[LG_WAVE_VOLT]) { svw = LG_WAVE_VOLT; }
             // curr
-            if (s_LG_WaveChk[2]) { svw = 2; }
+            if (s_LG_WaveChk[LG_WAVE_CURR]) { svw = LG_WAVE_CURR; }
             // cycl
-            if (s_LG_WaveChk[0] & s_PsDat.g_CsvInfo_SeqData) {
+            if (s_LG_WaveChk[LG_WAVE_CYCL] & s_PsDat.g_CsvInfo_SeqData) {
                 int sywdh = (wave_hl) ? 44 : 34;
                 Gr_WaveformRange(0, xpos, xwdh, ypos, sywdh);
                 ypos += sywdh + epos;
             }
             // volt && curr
-            if (s_LG_WaveChk[1] && s_LG_WaveChk[2]) {
+            if (s_LG_WaveChk[LG_WAVE_VOLT] && s_LG_WaveChk[LG_WAVE_CURR]) {
                 // Voltage and current share the remaining height equally, with a gap of epos
                 // (20 px) between them.
                 int sywdh = (ywdh - ypos - epos) / 2;
                 Gr_WaveformRange(1, xpos, xwdh, ypos, sywdh);
                 Gr_WaveformRange(2, xpos, xwdh, ypos + sywdh + epos, sywdh);
             }
-            else if (s_LG_WaveChk[1]) {
+            else if (s_LG_WaveChk[LG_WAVE_VOLT]) {
                 int sywdh = (ywdh - ypos);
                 Gr_WaveformRange(1, xpos, xwdh, ypos, sywdh);
             }
-            else if (s_LG_WaveChk[2]) {
+            else if (s_LG_WaveChk[LG_WAVE_CURR]) {
                 int sywdh = (ywdh - ypos);
                 Gr_WaveformRange(2, xpos, xwdh, ypos, sywdh);
             }
