@@ -946,7 +946,7 @@ namespace view_brimeFen
             Int32.TryParse(EX_Mem_Ed_lbl.Text, out ed);
             int     intv = (int)EX_Mem_IntV_nud.Value;
 
-            Ex_Mem2File(st, ed - st + 1, intv, EX_Mem_OutOpen_chk.Checked);   // 終了まで
+            Ex_Mem2File(st, (ed - st) / intv + 1, intv, EX_Mem_OutOpen_chk.Checked);   // 終了まで
         }
         //---------------------------------------------------------------------------
         // EX_Load_Out_bt_Click
